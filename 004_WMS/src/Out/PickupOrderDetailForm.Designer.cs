@@ -1,0 +1,464 @@
+namespace WMS.Out
+{
+    partial class PickupOrderDetailForm
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要修改
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PickupOrderDetailForm));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.zgPanel3 = new ZalleRen.ZGPanel();
+            this.zgPanel4 = new ZalleRen.ZGPanel();
+            this.btnClose = new ZalleRen.ZGImageButtonSuper();
+            this.label3 = new System.Windows.Forms.Label();
+            this.zgPanel5 = new ZalleRen.ZGPanel();
+            this.btnExcel = new ZalleRen.ZGImageButtonSuper();
+            this.label1 = new System.Windows.Forms.Label();
+            this.panelQuery = new ZalleRen.ZGPanel();
+            this.lbReceiveMobile = new System.Windows.Forms.Label();
+            this.lbReceiveAddress = new System.Windows.Forms.Label();
+            this.lbPlanSendTime = new System.Windows.Forms.Label();
+            this.lbOrderType = new System.Windows.Forms.Label();
+            this.lbCompany = new System.Windows.Forms.Label();
+            this.lbWareHouse = new System.Windows.Forms.Label();
+            this.lbCreateTime = new System.Windows.Forms.Label();
+            this.lbNo = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.zgPanel7 = new ZalleRen.ZGPanel();
+            this.lb2 = new System.Windows.Forms.Label();
+            this.lb1 = new System.Windows.Forms.Label();
+            this.dgvResult = new ZalleRen.ZGGridView();
+            this.carNumber = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.brand = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.modelType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tyreType1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.boxNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.location = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.picMin)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picClose)).BeginInit();
+            this.pnlMin.SuspendLayout();
+            this.zgPanel3.SuspendLayout();
+            this.zgPanel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.btnClose)).BeginInit();
+            this.zgPanel5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.btnExcel)).BeginInit();
+            this.panelQuery.SuspendLayout();
+            this.zgPanel7.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvResult)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // lblTitle
+            // 
+            this.lblTitle.Location = new System.Drawing.Point(450, 6);
+            this.lblTitle.Size = new System.Drawing.Size(84, 19);
+            this.lblTitle.Text = "取货单明细";
+            // 
+            // pnlMin
+            // 
+            this.pnlMin.Location = new System.Drawing.Point(840, 0);
+            // 
+            // zgPanel3
+            // 
+            this.zgPanel3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(248)))), ((int)(((byte)(248)))));
+            this.zgPanel3.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(187)))), ((int)(((byte)(255)))));
+            this.zgPanel3.Controls.Add(this.zgPanel4);
+            this.zgPanel3.Controls.Add(this.zgPanel5);
+            this.zgPanel3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.zgPanel3.Location = new System.Drawing.Point(3, 30);
+            this.zgPanel3.Name = "zgPanel3";
+            this.zgPanel3.Size = new System.Drawing.Size(894, 80);
+            this.zgPanel3.TabIndex = 5;
+            // 
+            // zgPanel4
+            // 
+            this.zgPanel4.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(187)))), ((int)(((byte)(255)))));
+            this.zgPanel4.Controls.Add(this.btnClose);
+            this.zgPanel4.Controls.Add(this.label3);
+            this.zgPanel4.Dock = System.Windows.Forms.DockStyle.Left;
+            this.zgPanel4.Location = new System.Drawing.Point(80, 0);
+            this.zgPanel4.Name = "zgPanel4";
+            this.zgPanel4.Size = new System.Drawing.Size(80, 80);
+            this.zgPanel4.TabIndex = 9;
+            // 
+            // btnClose
+            // 
+            this.btnClose.ButtonType = ZalleRen.ButtonType.Close;
+            this.btnClose.ConfirmText = null;
+            this.btnClose.Image = ((System.Drawing.Image)(resources.GetObject("btnClose.Image")));
+            this.btnClose.Location = new System.Drawing.Point(13, 3);
+            this.btnClose.MaximumSize = new System.Drawing.Size(55, 55);
+            this.btnClose.MinimumSize = new System.Drawing.Size(55, 55);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(55, 55);
+            this.btnClose.TabIndex = 4;
+            this.btnClose.TabStop = false;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(12, 61);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(53, 12);
+            this.label3.TabIndex = 3;
+            this.label3.Text = "关闭窗口";
+            // 
+            // zgPanel5
+            // 
+            this.zgPanel5.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(187)))), ((int)(((byte)(255)))));
+            this.zgPanel5.Controls.Add(this.btnExcel);
+            this.zgPanel5.Controls.Add(this.label1);
+            this.zgPanel5.Dock = System.Windows.Forms.DockStyle.Left;
+            this.zgPanel5.Location = new System.Drawing.Point(0, 0);
+            this.zgPanel5.Name = "zgPanel5";
+            this.zgPanel5.Size = new System.Drawing.Size(80, 80);
+            this.zgPanel5.TabIndex = 5;
+            // 
+            // btnExcel
+            // 
+            this.btnExcel.ButtonType = ZalleRen.ButtonType.Export2Excel;
+            this.btnExcel.ConfirmText = null;
+            this.btnExcel.Image = ((System.Drawing.Image)(resources.GetObject("btnExcel.Image")));
+            this.btnExcel.Location = new System.Drawing.Point(13, 3);
+            this.btnExcel.MaximumSize = new System.Drawing.Size(55, 55);
+            this.btnExcel.MinimumSize = new System.Drawing.Size(55, 55);
+            this.btnExcel.Name = "btnExcel";
+            this.btnExcel.Size = new System.Drawing.Size(55, 55);
+            this.btnExcel.TabIndex = 4;
+            this.btnExcel.TabStop = false;
+            this.btnExcel.Click += new System.EventHandler(this.btnExcel_Click);
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(12, 61);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(59, 12);
+            this.label1.TabIndex = 3;
+            this.label1.Text = "导出Excel";
+            // 
+            // panelQuery
+            // 
+            this.panelQuery.BackColor = System.Drawing.Color.White;
+            this.panelQuery.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(187)))), ((int)(((byte)(255)))));
+            this.panelQuery.Controls.Add(this.lbReceiveMobile);
+            this.panelQuery.Controls.Add(this.lbReceiveAddress);
+            this.panelQuery.Controls.Add(this.lbPlanSendTime);
+            this.panelQuery.Controls.Add(this.lbOrderType);
+            this.panelQuery.Controls.Add(this.lbCompany);
+            this.panelQuery.Controls.Add(this.lbWareHouse);
+            this.panelQuery.Controls.Add(this.lbCreateTime);
+            this.panelQuery.Controls.Add(this.lbNo);
+            this.panelQuery.Controls.Add(this.label2);
+            this.panelQuery.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelQuery.Location = new System.Drawing.Point(3, 110);
+            this.panelQuery.Name = "panelQuery";
+            this.panelQuery.Size = new System.Drawing.Size(894, 132);
+            this.panelQuery.TabIndex = 6;
+            // 
+            // lbReceiveMobile
+            // 
+            this.lbReceiveMobile.AutoSize = true;
+            this.lbReceiveMobile.Location = new System.Drawing.Point(658, 84);
+            this.lbReceiveMobile.Name = "lbReceiveMobile";
+            this.lbReceiveMobile.Size = new System.Drawing.Size(59, 12);
+            this.lbReceiveMobile.TabIndex = 50;
+            this.lbReceiveMobile.Text = "门店电话:";
+            // 
+            // lbReceiveAddress
+            // 
+            this.lbReceiveAddress.Location = new System.Drawing.Point(341, 84);
+            this.lbReceiveAddress.Name = "lbReceiveAddress";
+            this.lbReceiveAddress.Size = new System.Drawing.Size(300, 33);
+            this.lbReceiveAddress.TabIndex = 48;
+            this.lbReceiveAddress.Text = "收货地址:";
+            // 
+            // lbPlanSendTime
+            // 
+            this.lbPlanSendTime.AutoSize = true;
+            this.lbPlanSendTime.Location = new System.Drawing.Point(25, 51);
+            this.lbPlanSendTime.Name = "lbPlanSendTime";
+            this.lbPlanSendTime.Size = new System.Drawing.Size(59, 12);
+            this.lbPlanSendTime.TabIndex = 46;
+            this.lbPlanSendTime.Text = "送达时间:";
+            // 
+            // lbOrderType
+            // 
+            this.lbOrderType.AutoSize = true;
+            this.lbOrderType.Location = new System.Drawing.Point(658, 51);
+            this.lbOrderType.Name = "lbOrderType";
+            this.lbOrderType.Size = new System.Drawing.Size(59, 12);
+            this.lbOrderType.TabIndex = 44;
+            this.lbOrderType.Text = "订单类型:";
+            // 
+            // lbCompany
+            // 
+            this.lbCompany.AutoSize = true;
+            this.lbCompany.Location = new System.Drawing.Point(341, 51);
+            this.lbCompany.Name = "lbCompany";
+            this.lbCompany.Size = new System.Drawing.Size(59, 12);
+            this.lbCompany.TabIndex = 42;
+            this.lbCompany.Text = "收货门店:";
+            // 
+            // lbWareHouse
+            // 
+            this.lbWareHouse.AutoSize = true;
+            this.lbWareHouse.Location = new System.Drawing.Point(25, 84);
+            this.lbWareHouse.Name = "lbWareHouse";
+            this.lbWareHouse.Size = new System.Drawing.Size(59, 12);
+            this.lbWareHouse.TabIndex = 38;
+            this.lbWareHouse.Text = "出库仓库:";
+            // 
+            // lbCreateTime
+            // 
+            this.lbCreateTime.AutoSize = true;
+            this.lbCreateTime.Location = new System.Drawing.Point(658, 18);
+            this.lbCreateTime.Name = "lbCreateTime";
+            this.lbCreateTime.Size = new System.Drawing.Size(59, 12);
+            this.lbCreateTime.TabIndex = 36;
+            this.lbCreateTime.Text = "下单时间:";
+            // 
+            // lbNo
+            // 
+            this.lbNo.AutoSize = true;
+            this.lbNo.Location = new System.Drawing.Point(25, 18);
+            this.lbNo.Name = "lbNo";
+            this.lbNo.Size = new System.Drawing.Size(59, 12);
+            this.lbNo.TabIndex = 30;
+            this.lbNo.Text = "取货单号:";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Font = new System.Drawing.Font("微软雅黑", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label2.Location = new System.Drawing.Point(405, 7);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(72, 27);
+            this.label2.TabIndex = 28;
+            this.label2.Text = "取货单";
+            // 
+            // zgPanel7
+            // 
+            this.zgPanel7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(248)))), ((int)(((byte)(248)))));
+            this.zgPanel7.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(187)))), ((int)(((byte)(255)))));
+            this.zgPanel7.Controls.Add(this.lb2);
+            this.zgPanel7.Controls.Add(this.lb1);
+            this.zgPanel7.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.zgPanel7.Location = new System.Drawing.Point(3, 557);
+            this.zgPanel7.Name = "zgPanel7";
+            this.zgPanel7.Size = new System.Drawing.Size(894, 40);
+            this.zgPanel7.TabIndex = 8;
+            // 
+            // lb2
+            // 
+            this.lb2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.lb2.AutoSize = true;
+            this.lb2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(248)))), ((int)(((byte)(248)))));
+            this.lb2.Location = new System.Drawing.Point(173, 14);
+            this.lb2.Name = "lb2";
+            this.lb2.Size = new System.Drawing.Size(71, 12);
+            this.lb2.TabIndex = 33;
+            this.lb2.Text = "轮胎条数：0";
+            // 
+            // lb1
+            // 
+            this.lb1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.lb1.AutoSize = true;
+            this.lb1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(248)))), ((int)(((byte)(248)))));
+            this.lb1.Location = new System.Drawing.Point(25, 14);
+            this.lb1.Name = "lb1";
+            this.lb1.Size = new System.Drawing.Size(71, 12);
+            this.lb1.TabIndex = 32;
+            this.lb1.Text = "轮胎套数：0";
+            // 
+            // dgvResult
+            // 
+            this.dgvResult.AllowUserToAddRows = false;
+            this.dgvResult.AllowUserToDeleteRows = false;
+            this.dgvResult.AllowUserToResizeRows = false;
+            this.dgvResult.BackgroundColor = System.Drawing.Color.White;
+            this.dgvResult.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvResult.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvResult.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvResult.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.carNumber,
+            this.brand,
+            this.modelType,
+            this.tyreType1,
+            this.Column1,
+            this.boxNo,
+            this.location});
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(173)))), ((int)(((byte)(214)))), ((int)(((byte)(51)))));
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvResult.DefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvResult.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvResult.Location = new System.Drawing.Point(3, 242);
+            this.dgvResult.MergeColumnHeaderBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(255)))), ((int)(((byte)(238)))));
+            this.dgvResult.MergeColumnNames = ((System.Collections.Generic.List<string>)(resources.GetObject("dgvResult.MergeColumnNames")));
+            this.dgvResult.Name = "dgvResult";
+            this.dgvResult.ReadOnly = true;
+            this.dgvResult.RowHeadersVisible = false;
+            this.dgvResult.RowTemplate.Height = 23;
+            this.dgvResult.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
+            this.dgvResult.Size = new System.Drawing.Size(894, 315);
+            this.dgvResult.TabIndex = 12;
+            // 
+            // carNumber
+            // 
+            this.carNumber.DataPropertyName = "carNumber";
+            this.carNumber.HeaderText = "车牌号";
+            this.carNumber.Name = "carNumber";
+            this.carNumber.ReadOnly = true;
+            this.carNumber.Width = 120;
+            // 
+            // brand
+            // 
+            this.brand.DataPropertyName = "brand";
+            this.brand.HeaderText = "轮胎品牌";
+            this.brand.Name = "brand";
+            this.brand.ReadOnly = true;
+            this.brand.Width = 150;
+            // 
+            // modelType
+            // 
+            this.modelType.DataPropertyName = "modelType";
+            this.modelType.HeaderText = "型号";
+            this.modelType.Name = "modelType";
+            this.modelType.ReadOnly = true;
+            // 
+            // tyreType1
+            // 
+            this.tyreType1.DataPropertyName = "tyreType1";
+            this.tyreType1.HeaderText = "类型";
+            this.tyreType1.Name = "tyreType1";
+            this.tyreType1.ReadOnly = true;
+            this.tyreType1.Width = 150;
+            // 
+            // Column1
+            // 
+            this.Column1.DataPropertyName = "season1";
+            this.Column1.HeaderText = "适用季节";
+            this.Column1.Name = "Column1";
+            this.Column1.ReadOnly = true;
+            // 
+            // boxNo
+            // 
+            this.boxNo.DataPropertyName = "boxNo";
+            this.boxNo.HeaderText = "识别码";
+            this.boxNo.Name = "boxNo";
+            this.boxNo.ReadOnly = true;
+            this.boxNo.Width = 150;
+            // 
+            // location
+            // 
+            this.location.DataPropertyName = "location";
+            this.location.HeaderText = "仓位";
+            this.location.Name = "location";
+            this.location.ReadOnly = true;
+            this.location.Width = 120;
+            // 
+            // PickupOrderDetailForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Controls.Add(this.dgvResult);
+            this.Controls.Add(this.zgPanel7);
+            this.Controls.Add(this.panelQuery);
+            this.Controls.Add(this.zgPanel3);
+            this.Name = "PickupOrderDetailForm";
+            this.Text = "取货单明细";
+            this.Title = "取货单明细";
+            this.Load += new System.EventHandler(this.PickupOrderDetailForm_Load);
+            this.Controls.SetChildIndex(this.zgPanel3, 0);
+            this.Controls.SetChildIndex(this.panelQuery, 0);
+            this.Controls.SetChildIndex(this.zgPanel7, 0);
+            this.Controls.SetChildIndex(this.dgvResult, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.picMin)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picClose)).EndInit();
+            this.pnlMin.ResumeLayout(false);
+            this.pnlMin.PerformLayout();
+            this.zgPanel3.ResumeLayout(false);
+            this.zgPanel4.ResumeLayout(false);
+            this.zgPanel4.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.btnClose)).EndInit();
+            this.zgPanel5.ResumeLayout(false);
+            this.zgPanel5.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.btnExcel)).EndInit();
+            this.panelQuery.ResumeLayout(false);
+            this.panelQuery.PerformLayout();
+            this.zgPanel7.ResumeLayout(false);
+            this.zgPanel7.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvResult)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+        private ZalleRen.ZGPanel zgPanel3;
+        private ZalleRen.ZGPanel zgPanel4;
+        private ZalleRen.ZGImageButtonSuper btnClose;
+        private System.Windows.Forms.Label label3;
+        private ZalleRen.ZGPanel zgPanel5;
+        private ZalleRen.ZGImageButtonSuper btnExcel;
+        private System.Windows.Forms.Label label1;
+        private ZalleRen.ZGPanel panelQuery;
+        private System.Windows.Forms.Label lbReceiveMobile;
+        private System.Windows.Forms.Label lbReceiveAddress;
+        private System.Windows.Forms.Label lbPlanSendTime;
+        private System.Windows.Forms.Label lbOrderType;
+        private System.Windows.Forms.Label lbCompany;
+        private System.Windows.Forms.Label lbWareHouse;
+        private System.Windows.Forms.Label lbCreateTime;
+        private System.Windows.Forms.Label lbNo;
+        private System.Windows.Forms.Label label2;
+        private ZalleRen.ZGPanel zgPanel7;
+        private System.Windows.Forms.Label lb2;
+        private System.Windows.Forms.Label lb1;
+        private ZalleRen.ZGGridView dgvResult;
+        private System.Windows.Forms.DataGridViewTextBoxColumn carNumber;
+        private System.Windows.Forms.DataGridViewTextBoxColumn brand;
+        private System.Windows.Forms.DataGridViewTextBoxColumn modelType;
+        private System.Windows.Forms.DataGridViewTextBoxColumn tyreType1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn boxNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn location;
+    }
+}
