@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using ZalleRen;
 
 /// <summary>
 /// String helpers that return a fallback value instead of throwing. The numeric fallbacks default

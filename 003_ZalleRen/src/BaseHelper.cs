@@ -342,7 +342,7 @@ namespace ZalleRen
             /// <summary>
             /// 余额付
             /// </summary>
-            余额付,
+            余额付, Cancel, Confirm, Reset, Query,
 
         }
 
@@ -353,7 +353,7 @@ namespace ZalleRen
         /// </summary>
         public enum InputType
         {
-            String, Int32, Decimal, Phone
+            String, Int32, Decimal, Phone, Integer
         }
 
         /// <summary>

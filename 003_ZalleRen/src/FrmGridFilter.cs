@@ -80,7 +80,7 @@ namespace ZalleRen
 
         private void BaseForm_MouseMove(object sender, MouseEventArgs e)
         {
-            if (IsMove && e.Button == MouseButtons.Left && this.WindowState != FormWindowState.Maximized)
+            if (IsMove && e.Button == MouseButtons.Left && this.WindowState != FormWindowState.Maximized && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 // The press gave mouse capture to the title panel or label, so it is released

@@ -50,7 +50,7 @@ namespace ZalleRen
 
         private void BaseForm_MouseMove(object sender, MouseEventArgs e)
         {
-            if (IsMove && e.Button == MouseButtons.Left && this.WindowState != FormWindowState.Maximized)
+            if (IsMove && e.Button == MouseButtons.Left && this.WindowState != FormWindowState.Maximized && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 // Capture is released first so the system can take over the mouse. 0x112 is

@@ -1,4 +1,4 @@
-using BaseHelper;
+//using BaseHelper;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -17,7 +17,7 @@ namespace ZalleRen
         /// Holds the enum's zero value until ButtonType is assigned. The hover and leave handlers
         /// switch on it even before then.
         /// </summary>
-        private ButtonType _ButtonType;
+        private BaseHelper.ButtonType _ButtonType;
         /// <summary>
         /// False by default, so a click raises Click without a prompt.
         /// </summary>
@@ -44,7 +44,7 @@ namespace ZalleRen
         /// that is how the picture appears at load.
         /// </summary>
         [DefaultValue(0), Description("按钮类型,详细类型列表参见文档")]
-        public ButtonType ButtonType
+        public BaseHelper.ButtonType ButtonType
         {
             get
             {
@@ -62,394 +62,394 @@ namespace ZalleRen
                 // value with no case, such as an unlisted cast number, leaves Image as it was.
                 switch (value)
                 {
-                    case ButtonType.addclasses:
+                    case BaseHelper.ButtonType.addclasses:
                         {
                             base.Image = Properties.Resources.addclasses;
                             return;
                         }
-                    case ButtonType.addrepairfactory:
+                    case BaseHelper.ButtonType.addrepairfactory:
                         {
                             base.Image = Properties.Resources.addrepairfactory;
                             return;
                         }
-                    case ButtonType.applyuser:
+                    case BaseHelper.ButtonType.applyuser:
                         {
                             base.Image = Properties.Resources.applyuser;
                             return;
                         }
-                    case ButtonType.approvaldone:
+                    case BaseHelper.ButtonType.approvaldone:
                         {
                             base.Image = Properties.Resources.approvaldone;
                             return;
                         }
-                    case ButtonType.allnotice:
+                    case BaseHelper.ButtonType.allnotice:
                         {
                             base.Image = Properties.Resources.allnotice;
                             return;
                         }
-                    case ButtonType.cancel:
+                    case BaseHelper.ButtonType.cancel:
                         {
                             base.Image = Properties.Resources.cancel;
                             return;
                         }
-                    case ButtonType.cancelout:
+                    case BaseHelper.ButtonType.cancelout:
                         {
                             base.Image = Properties.Resources.cancelout;
                             return;
                         }
-                    case ButtonType.cancelstorage:
+                    case BaseHelper.ButtonType.cancelstorage:
                         {
                             base.Image = Properties.Resources.cancelstorage;
                             return;
                         }
-                    case ButtonType.clean:
+                    case BaseHelper.ButtonType.clean:
                         {
                             base.Image = Properties.Resources.clean;
                             return;
                         }
-                    case ButtonType.confirm:
+                    case BaseHelper.ButtonType.confirm:
                         {
                             base.Image = Properties.Resources.confirm;
                             return;
                         }
-                    case ButtonType.delete:
+                    case BaseHelper.ButtonType.delete:
                         {
                             base.Image = Properties.Resources.delete;
                             return;
                         }
-                    case ButtonType.deleteclasses:
+                    case BaseHelper.ButtonType.deleteclasses:
                         {
                             base.Image = Properties.Resources.deleteclasses;
                             return;
                         }
-                    case ButtonType.deleterepairfactory:
+                    case BaseHelper.ButtonType.deleterepairfactory:
                         {
                             base.Image = Properties.Resources.deleterepairfactory;
                             return;
                         }
-                    case ButtonType.empty:
+                    case BaseHelper.ButtonType.empty:
                         {
                             base.Image = Properties.Resources.empty;
                             return;
                         }
-                    case ButtonType.extract:
+                    case BaseHelper.ButtonType.extract:
                         {
                             base.Image = Properties.Resources.extract;
                             return;
                         }
-                    case ButtonType.modifyclasses:
+                    case BaseHelper.ButtonType.modifyclasses:
                         {
                             base.Image = Properties.Resources.modifyclasses;
                             return;
                         }
-                    case ButtonType.movedown:
+                    case BaseHelper.ButtonType.movedown:
                         {
                             base.Image = Properties.Resources.movedown;
                             return;
                         }
-                    case ButtonType.moveup:
+                    case BaseHelper.ButtonType.moveup:
                         {
                             base.Image = Properties.Resources.moveup;
                             return;
                         }
-                    case ButtonType.newrepairfactory:
+                    case BaseHelper.ButtonType.newrepairfactory:
                         {
                             base.Image = Properties.Resources.newrepairfactory;
                             return;
                         }
                     // Resource names that are C# keywords carry a leading underscore, so Out maps
                     // to _out. The hover name, outhover, has none.
-                    case ButtonType.Out:
+                    case BaseHelper.ButtonType.Out:
                         {
                             base.Image = Properties.Resources._out;
                             return;
                         }
-                    case ButtonType.pandianwancheng:
+                    case BaseHelper.ButtonType.pandianwancheng:
                         {
                             base.Image = Properties.Resources.pandianwancheng;
                             return;
                         }
-                    case ButtonType.preserve:
+                    case BaseHelper.ButtonType.preserve:
                         {
                             base.Image = Properties.Resources.preserve;
                             return;
                         }
-                    case ButtonType.query:
+                    case BaseHelper.ButtonType.query:
                         {
                             base.Image = Properties.Resources.query;
                             return;
                         }
-                    case ButtonType.resetpassword:
+                    case BaseHelper.ButtonType.resetpassword:
                         {
                             base.Image = Properties.Resources.resetpassword;
                             return;
                         }
                     // Return maps to _return for the same reason as _out; its hover picture is
                     // returnhover.
-                    case ButtonType.Return:
+                    case BaseHelper.ButtonType.Return:
                         {
                             base.Image = Properties.Resources._return;
                             return;
                         }
-                    case ButtonType.storage:
+                    case BaseHelper.ButtonType.storage:
                         {
                             base.Image = Properties.Resources.storage;
                             return;
                         }
-                    case ButtonType.upload:
+                    case BaseHelper.ButtonType.upload:
                         {
                             base.Image = Properties.Resources.upload;
                             return;
                         }
-                    case ButtonType.waibaozhongzhuan:
+                    case BaseHelper.ButtonType.waibaozhongzhuan:
                         {
                             base.Image = Properties.Resources.waibaozhongzhuan;
                             return;
                         }
-                    case ButtonType.wangdianzhongzhuan:
+                    case BaseHelper.ButtonType.wangdianzhongzhuan:
                         {
                             base.Image = Properties.Resources.wangdianzhongzhuan;
                             return;
                         }
-                    case ButtonType.checkcomplete:
+                    case BaseHelper.ButtonType.checkcomplete:
                         {
                             base.Image = Properties.Resources.checkcomplete;
                             return;
                         }
-                    case ButtonType.dottransfer:
+                    case BaseHelper.ButtonType.dottransfer:
                         {
                             base.Image = Properties.Resources.dottransfer;
                             return;
                         }
-                    case ButtonType.outsourcetransfer:
+                    case BaseHelper.ButtonType.outsourcetransfer:
                         {
                             base.Image = Properties.Resources.outsourcetransfer;
                             return;
                         }
-                    case ButtonType.release:
+                    case BaseHelper.ButtonType.release:
                         {
                             base.Image = Properties.Resources.release;
                             return;
                         }
-                    case ButtonType.selectfiles:
+                    case BaseHelper.ButtonType.selectfiles:
                         {
                             base.Image = Properties.Resources.selectfiles;
                             return;
                         }
-                    case ButtonType.exportclientfiles:
+                    case BaseHelper.ButtonType.exportclientfiles:
                         {
                             base.Image = Properties.Resources.exportclientfiles;
                             return;
                         }
-                    case ButtonType.startupdating:
+                    case BaseHelper.ButtonType.startupdating:
                         {
                             base.Image = Properties.Resources.startupdating;
                             return;
                         }
-                    case ButtonType.close:
+                    case BaseHelper.ButtonType.close:
                         {
                             base.Image = Properties.Resources.close;
                             return;
                         }
-                    case ButtonType.savedraft:
+                    case BaseHelper.ButtonType.savedraft:
                         {
                             base.Image = Properties.Resources.savedraft;
                             return;
                         }
-                    case ButtonType.onone:
+                    case BaseHelper.ButtonType.onone:
                         {
                             base.Image = Properties.Resources.onone;
                             return;
                         }
-                    case ButtonType.next:
+                    case BaseHelper.ButtonType.next:
                         {
                             base.Image = Properties.Resources.next;
                             return;
                         }
-                    case ButtonType.onphoto:
+                    case BaseHelper.ButtonType.onphoto:
                         {
                             base.Image = Properties.Resources.onphoto;
                             return;
                         }
-                    case ButtonType.nextphoto:
+                    case BaseHelper.ButtonType.nextphoto:
                         {
                             base.Image = Properties.Resources.nextphoto;
                             return;
                         }
-                    case ButtonType.pictureManage:
+                    case BaseHelper.ButtonType.pictureManage:
                         {
                             base.Image = Properties.Resources.pictureManage;
                             return;
                         }
-                    case ButtonType.add:
+                    case BaseHelper.ButtonType.add:
                         {
                             base.Image = Properties.Resources.add;
                             return;
                         }
-                    case ButtonType.more:
+                    case BaseHelper.ButtonType.more:
                         {
                             base.Image = Properties.Resources.more;
                             return;
                         }
-                    case ButtonType.modifyrepairfactory:
+                    case BaseHelper.ButtonType.modifyrepairfactory:
                         {
                             base.Image = Properties.Resources.modifyrepairfactory;
                             return;
                         }
-                    case ButtonType.copy:
+                    case BaseHelper.ButtonType.copy:
                         {
                             base.Image = Properties.Resources.copy;
                             return;
                         }
-                    case ButtonType.checkAll:
+                    case BaseHelper.ButtonType.checkAll:
                         {
                             base.Image = Properties.Resources.checkAll;
                             return;
                         }
-                    case ButtonType.clearAll:
+                    case BaseHelper.ButtonType.clearAll:
                         {
                             base.Image = Properties.Resources.clearAll;
                             return;
                         }
-                    case ButtonType.addStorePer:
+                    case BaseHelper.ButtonType.addStorePer:
                         {
                             base.Image = Properties.Resources.addStorePer;
                             return;
                         }
-                    case ButtonType.startImport:
+                    case BaseHelper.ButtonType.startImport:
                         {
                             base.Image = Properties.Resources.startImport;
                             return;
                         }
-                    case ButtonType.reset:
+                    case BaseHelper.ButtonType.reset:
                         {
                             base.Image = Properties.Resources.reset;
                             return;
                         }
-                    case ButtonType.abnormalstorage:
+                    case BaseHelper.ButtonType.abnormalstorage:
                         {
                             base.Image = Properties.Resources.abnormalstorage;
                             return;
                         }
-                    case ButtonType.normalstorage:
+                    case BaseHelper.ButtonType.normalstorage:
                         {
                             base.Image = Properties.Resources.normalstorage;
                             return;
                         }
-                    case ButtonType.waybillExtraction:
+                    case BaseHelper.ButtonType.waybillExtraction:
                         {
                             base.Image = Properties.Resources.waybillExtraction;
                             return;
                         }
-                    case ButtonType.cancelExtract:
+                    case BaseHelper.ButtonType.cancelExtract:
                         {
                             base.Image = Properties.Resources.cancelExtract;
                             return;
                         }
                     // The member is goset but the resource is goSet, with a capital S; the hover
                     // name is goSethover.
-                    case ButtonType.goset:
+                    case BaseHelper.ButtonType.goset:
                         {
                             base.Image = Properties.Resources.goSet;
                             return;
                         }
-                    case ButtonType.cancelPayment:
+                    case BaseHelper.ButtonType.cancelPayment:
                         {
                             base.Image = Properties.Resources.cancelPayment;
                             return;
                         }
-                    case ButtonType.completePayment:
+                    case BaseHelper.ButtonType.completePayment:
                         {
                             base.Image = Properties.Resources.completePayment;
                             return;
                         }
-                    case ButtonType.payandsign:
+                    case BaseHelper.ButtonType.payandsign:
                         {
                             base.Image = Properties.Resources.payandsign;
                             return;
                         }
-                    case ButtonType.gopay:
+                    case BaseHelper.ButtonType.gopay:
                         {
                             base.Image = Properties.Resources.gopay;
                             return;
                         }
-                    case ButtonType.addguest:
+                    case BaseHelper.ButtonType.addguest:
                         {
                             base.Image = Properties.Resources.addguest;
                             return;
                         }
-                    case ButtonType.deleteguest:
+                    case BaseHelper.ButtonType.deleteguest:
                         {
                             base.Image = Properties.Resources.deleteguest;
                             return;
                         }
-                    case ButtonType.newguest:
+                    case BaseHelper.ButtonType.newguest:
                         {
                             base.Image = Properties.Resources.newguest;
                             return;
                         }
-                    case ButtonType.save:
+                    case BaseHelper.ButtonType.save:
                         {
                             base.Image = Properties.Resources.save;
                             return;
                         }
-                    case ButtonType.saveaudit:
+                    case BaseHelper.ButtonType.saveaudit:
                         {
                             base.Image = Properties.Resources.saveaudit;
                             return;
                         }
-                    case ButtonType.nextstep:
+                    case BaseHelper.ButtonType.nextstep:
                         {
                             base.Image = Properties.Resources.nextstep;
                             return;
                         }
-                    case ButtonType.prestep:
+                    case BaseHelper.ButtonType.prestep:
                         {
                             base.Image = Properties.Resources.prestep;
                             return;
                         }
                     // query_ex uses query_ex here, but its hover resource is queryhover_ex, not
                     // query_exhover.
-                    case ButtonType.query_ex:
+                    case BaseHelper.ButtonType.query_ex:
                         {
                             base.Image = Properties.Resources.query_ex;
                             return;
                         }
-                    case ButtonType.resolved:
+                    case BaseHelper.ButtonType.resolved:
                         {
                             base.Image = Properties.Resources.resolved;
                             return;
                         }
-                    case ButtonType.unresolved:
+                    case BaseHelper.ButtonType.unresolved:
                         {
                             base.Image = Properties.Resources.unresolved;
                             return;
                         }
-                    case ButtonType.yanzhengwuliuquan:
+                    case BaseHelper.ButtonType.yanzhengwuliuquan:
                         {
                             base.Image = Properties.Resources.yanzhengwuliuquan;
                             return;
                         }
-                    case ButtonType.updatelinkman:
+                    case BaseHelper.ButtonType.updatelinkman:
                         {
                             base.Image = Properties.Resources.updatelinkman;
                             return;
                         }
-                    case ButtonType.export:
+                    case BaseHelper.ButtonType.export:
                         {
                             base.Image = Properties.Resources.export;
                             return;
                         }
                     // The resource name does not follow the member name here: createWaybill uses
                     // kaidan, with kaidanhover on hover.
-                    case ButtonType.createWaybill:
+                    case BaseHelper.ButtonType.createWaybill:
                         {
                             base.Image = Properties.Resources.kaidan;
                             return;
                         }
                     // pricingWaybill uses huajia, with huajiahover on hover. The member name
                     // cannot be used to find either resource.
-                    case ButtonType.pricingWaybill:
+                    case BaseHelper.ButtonType.pricingWaybill:
                         {
                             base.Image = Properties.Resources.huajia;
                             return;
@@ -457,56 +457,56 @@ namespace ZalleRen
                     // confirm2 uses confirm__2_, and its hover resource is confirmhover__2_, with
                     // the hover part placed before the suffix. It is separate from the plain
                     // confirm pictures.
-                    case ButtonType.confirm2:
+                    case BaseHelper.ButtonType.confirm2:
                         {
                             base.Image = Properties.Resources.confirm__2_;
                             return;
                         }
                     // The hover resource for this member is validateMonthlyHover, with a capital
                     // H. The other hover names use lower case.
-                    case ButtonType.validateMonthly:
+                    case BaseHelper.ButtonType.validateMonthly:
                         {
                             base.Image = Properties.Resources.validateMonthly;
                             return;
                         }
-                    case ButtonType.balancepay:
+                    case BaseHelper.ButtonType.balancepay:
                     {
                         base.Image = Properties.Resources.balancepay;
                             return;
                         }
-                    case ButtonType.changepaytype:
+                    case BaseHelper.ButtonType.changepaytype:
                         {
                             base.Image = Properties.Resources.changepaytype;
                             return;
                         }
-                    case ButtonType.pay:
+                    case BaseHelper.ButtonType.pay:
                         {
                             base.Image = Properties.Resources.pay;
                             return;
                         }
-                    case ButtonType.updateandpay:
+                    case BaseHelper.ButtonType.updateandpay:
                         {
                             base.Image = Properties.Resources.updateandpay;
                             return;
                         }
-                    case ButtonType.paysign:
+                    case BaseHelper.ButtonType.paysign:
                         {
                             base.Image = Properties.Resources.paysign;
                             return;
                         }
                     // For these members the resource has the same name as the member, and the
                     // hover resource adds hover, as in 寄方余额付hover.
-                    case ButtonType.寄方余额付:
+                    case BaseHelper.ButtonType.寄方余额付:
                     {
                             base.Image = Properties.Resources.寄方余额付;
                             return;
                         }
-                    case ButtonType.扫码付:
+                    case BaseHelper.ButtonType.扫码付:
                         {
                             base.Image = Properties.Resources.扫码付;
                             return;
                         }
-                    case ButtonType.余额付:
+                    case BaseHelper.ButtonType.余额付:
                         {
                             base.Image = Properties.Resources.余额付;
                             return;
@@ -555,440 +555,440 @@ namespace ZalleRen
         {
             switch (this.ButtonType)
             {
-                case ButtonType.addclasses:
+                case BaseHelper.ButtonType.addclasses:
                     {
                         base.Image = Properties.Resources.addclasseshover;
                         break;
                     }
-                case ButtonType.addrepairfactory:
+                case BaseHelper.ButtonType.addrepairfactory:
                     {
                         base.Image = Properties.Resources.addrepairfactoryhover;
                         break;
                     }
-                case ButtonType.applyuser:
+                case BaseHelper.ButtonType.applyuser:
                     {
                         base.Image = Properties.Resources.applyuserhover;
                         break;
                     }
-                case ButtonType.approvaldone:
+                case BaseHelper.ButtonType.approvaldone:
                     {
                         base.Image = Properties.Resources.approvaldonehover;
                         break;
                     }
-                case ButtonType.allnotice:
+                case BaseHelper.ButtonType.allnotice:
                     {
                         base.Image = Properties.Resources.allnoticehover;
                         break;
                     }
-                case ButtonType.cancel:
+                case BaseHelper.ButtonType.cancel:
                     {
                         base.Image = Properties.Resources.cancelhover;
                         break;
                     }
-                case ButtonType.cancelout:
+                case BaseHelper.ButtonType.cancelout:
                     {
                         base.Image = Properties.Resources.cancelouthover;
                         break;
                     }
-                case ButtonType.cancelstorage:
+                case BaseHelper.ButtonType.cancelstorage:
                     {
                         base.Image = Properties.Resources.cancelstoragehover;
                         break;
                     }
-                case ButtonType.clean:
+                case BaseHelper.ButtonType.clean:
                     {
                         base.Image = Properties.Resources.cleanhover;
                         break;
                     }
-                case ButtonType.confirm:
+                case BaseHelper.ButtonType.confirm:
                     {
                         base.Image = Properties.Resources.confirmhover;
                         break;
                     }
-                case ButtonType.delete:
+                case BaseHelper.ButtonType.delete:
                     {
                         base.Image = Properties.Resources.deletehover;
                         break;
                     }
-                case ButtonType.deleteclasses:
+                case BaseHelper.ButtonType.deleteclasses:
                     {
                         base.Image = Properties.Resources.deleteclasseshover;
                         break;
                     }
-                case ButtonType.deleterepairfactory:
+                case BaseHelper.ButtonType.deleterepairfactory:
                     {
                         base.Image = Properties.Resources.deleterepairfactoryhover;
                         break;
                     }
-                case ButtonType.empty:
+                case BaseHelper.ButtonType.empty:
                     {
                         base.Image = Properties.Resources.emptyhover;
                         break;
                     }
-                case ButtonType.extract:
+                case BaseHelper.ButtonType.extract:
                     {
                         base.Image = Properties.Resources.extracthover;
                         break;
                     }
-                case ButtonType.modifyclasses:
+                case BaseHelper.ButtonType.modifyclasses:
                     {
                         base.Image = Properties.Resources.modifyclasseshover;
                         break;
                     }
-                case ButtonType.movedown:
+                case BaseHelper.ButtonType.movedown:
                     {
                         base.Image = Properties.Resources.movedownhover;
                         break;
                     }
-                case ButtonType.moveup:
+                case BaseHelper.ButtonType.moveup:
                     {
                         base.Image = Properties.Resources.moveuphover;
                         break;
                     }
-                case ButtonType.newrepairfactory:
+                case BaseHelper.ButtonType.newrepairfactory:
                     {
                         base.Image = Properties.Resources.newrepairfactoryhover;
                         break;
                     }
                 // Unlike _out, the hover resource has no leading underscore.
-                case ButtonType.Out:
+                case BaseHelper.ButtonType.Out:
                     {
                         base.Image = Properties.Resources.outhover;
                         break;
                     }
-                case ButtonType.pandianwancheng:
+                case BaseHelper.ButtonType.pandianwancheng:
                     {
                         base.Image = Properties.Resources.pandianwanchenghover;
                         break;
                     }
-                case ButtonType.preserve:
+                case BaseHelper.ButtonType.preserve:
                     {
                         base.Image = Properties.Resources.preservehover;
                         break;
                     }
-                case ButtonType.query:
+                case BaseHelper.ButtonType.query:
                     {
                         base.Image = Properties.Resources.queryhover;
                         break;
                     }
-                case ButtonType.resetpassword:
+                case BaseHelper.ButtonType.resetpassword:
                     {
                         base.Image = Properties.Resources.resetpasswordhover;
                         break;
                     }
-                case ButtonType.Return:
+                case BaseHelper.ButtonType.Return:
                     {
                         base.Image = Properties.Resources.returnhover;
                         break;
                     }
-                case ButtonType.storage:
+                case BaseHelper.ButtonType.storage:
                     {
                         base.Image = Properties.Resources.storagehover;
                         break;
                     }
-                case ButtonType.upload:
+                case BaseHelper.ButtonType.upload:
                     {
                         base.Image = Properties.Resources.uploadhover;
                         break;
                     }
-                case ButtonType.waibaozhongzhuan:
+                case BaseHelper.ButtonType.waibaozhongzhuan:
                     {
                         base.Image = Properties.Resources.waibaozhongzhuanhover;
                         break;
                     }
-                case ButtonType.wangdianzhongzhuan:
+                case BaseHelper.ButtonType.wangdianzhongzhuan:
                     {
                         base.Image = Properties.Resources.wangdianzhongzhuanhover;
                         break;
                     }
-                case ButtonType.checkcomplete:
+                case BaseHelper.ButtonType.checkcomplete:
                     {
                         base.Image = Properties.Resources.checkcompletehover;
                         break;
                     }
-                case ButtonType.dottransfer:
+                case BaseHelper.ButtonType.dottransfer:
                     {
                         base.Image = Properties.Resources.dottransferhover;
                         break;
                     }
-                case ButtonType.outsourcetransfer:
+                case BaseHelper.ButtonType.outsourcetransfer:
                     {
                         base.Image = Properties.Resources.outsourcetransferhover;
                         break;
                     }
-                case ButtonType.release:
+                case BaseHelper.ButtonType.release:
                     {
                         base.Image = Properties.Resources.releasehover;
                         break;
                     }
-                case ButtonType.selectfiles:
+                case BaseHelper.ButtonType.selectfiles:
                     {
                         base.Image = Properties.Resources.selectfileshover;
                         break;
                     }
-                case ButtonType.exportclientfiles:
+                case BaseHelper.ButtonType.exportclientfiles:
                     {
                         base.Image = Properties.Resources.exportclientfileshover;
                         break;
                     }
-                case ButtonType.startupdating:
+                case BaseHelper.ButtonType.startupdating:
                     {
                         base.Image = Properties.Resources.startupdatinghover;
                         break;
                     }
-                case ButtonType.close:
+                case BaseHelper.ButtonType.close:
                     {
                         base.Image = Properties.Resources.closehover;
                         break;
                     }
-                case ButtonType.savedraft:
+                case BaseHelper.ButtonType.savedraft:
                     {
                         base.Image = Properties.Resources.savedrafthover;
                         break;
                     }
-                case ButtonType.onone:
+                case BaseHelper.ButtonType.onone:
                     {
                         base.Image = Properties.Resources.ononehover;
                         break;
                     }
-                case ButtonType.next:
+                case BaseHelper.ButtonType.next:
                     {
                         base.Image = Properties.Resources.nexthover;
                         break;
                     }
-                case ButtonType.onphoto:
+                case BaseHelper.ButtonType.onphoto:
                     {
                         base.Image = Properties.Resources.onphotohover;
                         break;
                     }
-                case ButtonType.nextphoto:
+                case BaseHelper.ButtonType.nextphoto:
                     {
                         base.Image = Properties.Resources.nextphotohover;
                         break;
                     }
-                case ButtonType.pictureManage:
+                case BaseHelper.ButtonType.pictureManage:
                     {
                         base.Image = Properties.Resources.pictureManagehover;
                         break;
                     }
-                case ButtonType.add:
+                case BaseHelper.ButtonType.add:
                     {
                         base.Image = Properties.Resources.addhover;
                         break;
                     }
-                case ButtonType.more:
+                case BaseHelper.ButtonType.more:
                     {
                         base.Image = Properties.Resources.morehover;
                         break;
                     }
-                case ButtonType.modifyrepairfactory:
+                case BaseHelper.ButtonType.modifyrepairfactory:
                     {
                         base.Image = Properties.Resources.modifyrepairfactoryhover;
                         break;
                     }
-                case ButtonType.copy:
+                case BaseHelper.ButtonType.copy:
                     {
                         base.Image = Properties.Resources.copyhover;
                         break;
                     }
-                case ButtonType.checkAll:
+                case BaseHelper.ButtonType.checkAll:
                     {
                         base.Image = Properties.Resources.checkAllhover;
                         break;
                     }
-                case ButtonType.clearAll:
+                case BaseHelper.ButtonType.clearAll:
                     {
                         base.Image = Properties.Resources.clearAllhover;
                         break;
                     }
-                case ButtonType.addStorePer:
+                case BaseHelper.ButtonType.addStorePer:
                     {
                         base.Image = Properties.Resources.addStorePerhover;
                         break;
                     }
-                case ButtonType.startImport:
+                case BaseHelper.ButtonType.startImport:
                     {
                         base.Image = Properties.Resources.startImporthover;
                         break;
                     }
-                case ButtonType.reset:
+                case BaseHelper.ButtonType.reset:
                     {
                         base.Image = Properties.Resources.resethover;
                         break;
                     }
-                case ButtonType.abnormalstorage:
+                case BaseHelper.ButtonType.abnormalstorage:
                     {
                         base.Image = Properties.Resources.abnormalstoragehover;
                         break;
                     }
-                case ButtonType.normalstorage:
+                case BaseHelper.ButtonType.normalstorage:
                     {
                         base.Image = Properties.Resources.normalstoragehover;
                         break;
                     }
-                case ButtonType.waybillExtraction:
+                case BaseHelper.ButtonType.waybillExtraction:
                     {
                         base.Image = Properties.Resources.waybillExtractionhover;
                         break;
                     }
-                case ButtonType.cancelExtract:
+                case BaseHelper.ButtonType.cancelExtract:
                     {
                         base.Image = Properties.Resources.cancelExtracthover;
                         break;
                     }
                 // The capital S from goSet carries into goSethover, unlike the member name goset.
-                case ButtonType.goset:
+                case BaseHelper.ButtonType.goset:
                     {
                         base.Image = Properties.Resources.goSethover;
                         break;
                     }
-                case ButtonType.cancelPayment:
+                case BaseHelper.ButtonType.cancelPayment:
                     {
                         base.Image = Properties.Resources.cancelPaymenthover;
                         break;
                     }
-                case ButtonType.completePayment:
+                case BaseHelper.ButtonType.completePayment:
                     {
                         base.Image = Properties.Resources.completePaymenthover;
                         break;
                     }
-                case ButtonType.payandsign:
+                case BaseHelper.ButtonType.payandsign:
                     {
                         base.Image = Properties.Resources.payandsignhover;
                         break;
                     }
-                case ButtonType.gopay:
+                case BaseHelper.ButtonType.gopay:
                     {
                         base.Image = Properties.Resources.gopayhover;
                         break;
                     }
-                case ButtonType.addguest:
+                case BaseHelper.ButtonType.addguest:
                     {
                         base.Image = Properties.Resources.addguesthover;
                         break;
                     }
-                case ButtonType.deleteguest:
+                case BaseHelper.ButtonType.deleteguest:
                     {
                         base.Image = Properties.Resources.deleteguesthover;
                         break;
                     }
-                case ButtonType.newguest:
+                case BaseHelper.ButtonType.newguest:
                     {
                         base.Image = Properties.Resources.newguesthover;
                         break;
                     }
-                case ButtonType.save:
+                case BaseHelper.ButtonType.save:
                     {
                         base.Image = Properties.Resources.savehover;
                         break;
                     }
-                case ButtonType.saveaudit:
+                case BaseHelper.ButtonType.saveaudit:
                     {
                         base.Image = Properties.Resources.saveaudithover;
                         break;
                     }
-                case ButtonType.nextstep:
+                case BaseHelper.ButtonType.nextstep:
                     {
                         base.Image = Properties.Resources.nextstephover;
                         break;
                     }
-                case ButtonType.prestep:
+                case BaseHelper.ButtonType.prestep:
                     {
                         base.Image = Properties.Resources.prestephover;
                         break;
                     }
                 // The hover suffix sits before _ex here: queryhover_ex.
-                case ButtonType.query_ex:
+                case BaseHelper.ButtonType.query_ex:
                     {
                         base.Image = Properties.Resources.queryhover_ex;
                         break;
                     }
-                case ButtonType.resolved:
+                case BaseHelper.ButtonType.resolved:
                     {
                         base.Image = Properties.Resources.resolvedhover;
                         break;
                     }
-                case ButtonType.unresolved:
+                case BaseHelper.ButtonType.unresolved:
                     {
                         base.Image = Properties.Resources.unresolvedhover;
                         break;
                     }
-                case ButtonType.yanzhengwuliuquan:
+                case BaseHelper.ButtonType.yanzhengwuliuquan:
                     {
                         base.Image = Properties.Resources.yanzhengwuliuquanhover;
                         break;
                     }
-                case ButtonType.updatelinkman:
+                case BaseHelper.ButtonType.updatelinkman:
                     {
                         base.Image = Properties.Resources.updatelinkmanhover;
                         break;
                     }
-                case ButtonType.export:
+                case BaseHelper.ButtonType.export:
                     {
                         base.Image = Properties.Resources.exporthover;
                         break;
                     }
                 // Uses kaidanhover, matching the kaidan resource chosen by the setter.
-                case ButtonType.createWaybill:
+                case BaseHelper.ButtonType.createWaybill:
                     {
                         base.Image = Properties.Resources.kaidanhover;
                         break;
                     }
                 // Uses huajiahover, matching the huajia resource chosen by the setter.
-                case ButtonType.pricingWaybill:
+                case BaseHelper.ButtonType.pricingWaybill:
                     {
                         base.Image = Properties.Resources.huajiahover;
                         break;
                     }
                 // The hover part comes before the __2_ suffix: confirmhover__2_.
-                case ButtonType.confirm2:
+                case BaseHelper.ButtonType.confirm2:
                     {
                         base.Image = Properties.Resources.confirmhover__2_;
                         break;
                     }
                 // This is the only hover resource spelled with a capital H.
-                case ButtonType.validateMonthly:
+                case BaseHelper.ButtonType.validateMonthly:
                     {
                         base.Image = Properties.Resources.validateMonthlyHover;
                         break;
                     }
-                case ButtonType.balancepay:
+                case BaseHelper.ButtonType.balancepay:
                     {
                         base.Image = Properties.Resources.balancepayhover;
                         break;
                     }
-                case ButtonType.changepaytype:
+                case BaseHelper.ButtonType.changepaytype:
                     {
                         base.Image = Properties.Resources.changepaytypehover;
                         break;
                     }
-                case ButtonType.pay:
+                case BaseHelper.ButtonType.pay:
                     {
                         base.Image = Properties.Resources.payhover;
                         break;
                     }
-                case ButtonType.updateandpay:
+                case BaseHelper.ButtonType.updateandpay:
                     {
                         base.Image = Properties.Resources.updateandpayhover;
                         break;
                     }
-                case ButtonType.paysign:
+                case BaseHelper.ButtonType.paysign:
                     {
                         base.Image = Properties.Resources.paysignhover;
                         break;
                     }
                 // The hover name is the member name followed by hover.
-                case ButtonType.寄方余额付:
+                case BaseHelper.ButtonType.寄方余额付:
                     {
                         base.Image = Properties.Resources.寄方余额付hover;
                         break;
                     }
-                case ButtonType.扫码付:
+                case BaseHelper.ButtonType.扫码付:
                     {
                         base.Image = Properties.Resources.扫码付hover;
                         break;
                     }
-                case ButtonType.余额付:
+                case BaseHelper.ButtonType.余额付:
                     {
                         base.Image = Properties.Resources.余额付hover;
                         break;
@@ -1008,440 +1008,440 @@ namespace ZalleRen
         {
             switch (this.ButtonType)
             {
-                case ButtonType.addclasses:
+                case BaseHelper.ButtonType.addclasses:
                     {
                         base.Image = Properties.Resources.addclasses;
                         break;
                     }
-                case ButtonType.addrepairfactory:
+                case BaseHelper.ButtonType.addrepairfactory:
                     {
                         base.Image = Properties.Resources.addrepairfactory;
                         break;
                     }
-                case ButtonType.applyuser:
+                case BaseHelper.ButtonType.applyuser:
                     {
                         base.Image = Properties.Resources.applyuser;
                         break;
                     }
-                case ButtonType.approvaldone:
+                case BaseHelper.ButtonType.approvaldone:
                     {
                         base.Image = Properties.Resources.approvaldone;
                         break;
                     }
-                case ButtonType.allnotice:
+                case BaseHelper.ButtonType.allnotice:
                     {
                         base.Image = Properties.Resources.allnotice;
                         break;
                     }
-                case ButtonType.cancel:
+                case BaseHelper.ButtonType.cancel:
                     {
                         base.Image = Properties.Resources.cancel;
                         break;
                     }
-                case ButtonType.cancelout:
+                case BaseHelper.ButtonType.cancelout:
                     {
                         base.Image = Properties.Resources.cancelout;
                         break;
                     }
-                case ButtonType.cancelstorage:
+                case BaseHelper.ButtonType.cancelstorage:
                     {
                         base.Image = Properties.Resources.cancelstorage;
                         break;
                     }
-                case ButtonType.clean:
+                case BaseHelper.ButtonType.clean:
                     {
                         base.Image = Properties.Resources.clean;
                         break;
                     }
-                case ButtonType.confirm:
+                case BaseHelper.ButtonType.confirm:
                     {
                         base.Image = Properties.Resources.confirm;
                         break;
                     }
-                case ButtonType.delete:
+                case BaseHelper.ButtonType.delete:
                     {
                         base.Image = Properties.Resources.delete;
                         break;
                     }
-                case ButtonType.deleteclasses:
+                case BaseHelper.ButtonType.deleteclasses:
                     {
                         base.Image = Properties.Resources.deleteclasses;
                         break;
                     }
-                case ButtonType.deleterepairfactory:
+                case BaseHelper.ButtonType.deleterepairfactory:
                     {
                         base.Image = Properties.Resources.deleterepairfactory;
                         break;
                     }
-                case ButtonType.empty:
+                case BaseHelper.ButtonType.empty:
                     {
                         base.Image = Properties.Resources.empty;
                         break;
                     }
-                case ButtonType.extract:
+                case BaseHelper.ButtonType.extract:
                     {
                         base.Image = Properties.Resources.extract;
                         break;
                     }
-                case ButtonType.modifyclasses:
+                case BaseHelper.ButtonType.modifyclasses:
                     {
                         base.Image = Properties.Resources.modifyclasses;
                         break;
                     }
-                case ButtonType.movedown:
+                case BaseHelper.ButtonType.movedown:
                     {
                         base.Image = Properties.Resources.movedown;
                         break;
                     }
-                case ButtonType.moveup:
+                case BaseHelper.ButtonType.moveup:
                     {
                         base.Image = Properties.Resources.moveup;
                         break;
                     }
-                case ButtonType.newrepairfactory:
+                case BaseHelper.ButtonType.newrepairfactory:
                     {
                         base.Image = Properties.Resources.newrepairfactory;
                         break;
                     }
                 // Must stay _out to match the setter. Using outhover here would leave the hover
                 // picture showing.
-                case ButtonType.Out:
+                case BaseHelper.ButtonType.Out:
                     {
                         base.Image = Properties.Resources._out;
                         break;
                     }
-                case ButtonType.pandianwancheng:
+                case BaseHelper.ButtonType.pandianwancheng:
                     {
                         base.Image = Properties.Resources.pandianwancheng;
                         break;
                     }
-                case ButtonType.preserve:
+                case BaseHelper.ButtonType.preserve:
                     {
                         base.Image = Properties.Resources.preserve;
                         break;
                     }
-                case ButtonType.query:
+                case BaseHelper.ButtonType.query:
                     {
                         base.Image = Properties.Resources.query;
                         break;
                     }
-                case ButtonType.resetpassword:
+                case BaseHelper.ButtonType.resetpassword:
                     {
                         base.Image = Properties.Resources.resetpassword;
                         break;
                     }
                 // Must stay _return to match the setter.
-                case ButtonType.Return:
+                case BaseHelper.ButtonType.Return:
                     {
                         base.Image = Properties.Resources._return;
                         break;
                     }
-                case ButtonType.storage:
+                case BaseHelper.ButtonType.storage:
                     {
                         base.Image = Properties.Resources.storage;
                         break;
                     }
-                case ButtonType.upload:
+                case BaseHelper.ButtonType.upload:
                     {
                         base.Image = Properties.Resources.upload;
                         break;
                     }
-                case ButtonType.waibaozhongzhuan:
+                case BaseHelper.ButtonType.waibaozhongzhuan:
                     {
                         base.Image = Properties.Resources.waibaozhongzhuan;
                         break;
                     }
-                case ButtonType.wangdianzhongzhuan:
+                case BaseHelper.ButtonType.wangdianzhongzhuan:
                     {
                         base.Image = Properties.Resources.wangdianzhongzhuan;
                         break;
                     }
-                case ButtonType.checkcomplete:
+                case BaseHelper.ButtonType.checkcomplete:
                     {
                         base.Image = Properties.Resources.checkcomplete;
                         break;
                     }
-                case ButtonType.dottransfer:
+                case BaseHelper.ButtonType.dottransfer:
                     {
                         base.Image = Properties.Resources.dottransfer;
                         break;
                     }
-                case ButtonType.outsourcetransfer:
+                case BaseHelper.ButtonType.outsourcetransfer:
                     {
                         base.Image = Properties.Resources.outsourcetransfer;
                         break;
                     }
-                case ButtonType.release:
+                case BaseHelper.ButtonType.release:
                     {
                         base.Image = Properties.Resources.release;
                         break;
                     }
-                case ButtonType.selectfiles:
+                case BaseHelper.ButtonType.selectfiles:
                     {
                         base.Image = Properties.Resources.selectfiles;
                         break;
                     }
-                case ButtonType.exportclientfiles:
+                case BaseHelper.ButtonType.exportclientfiles:
                     {
                         base.Image = Properties.Resources.exportclientfiles;
                         break;
                     }
-                case ButtonType.startupdating:
+                case BaseHelper.ButtonType.startupdating:
                     {
                         base.Image = Properties.Resources.startupdating;
                         break;
                     }
-                case ButtonType.close:
+                case BaseHelper.ButtonType.close:
                     {
                         base.Image = Properties.Resources.close;
                         break;
                     }
-                case ButtonType.savedraft:
+                case BaseHelper.ButtonType.savedraft:
                     {
                         base.Image = Properties.Resources.savedraft;
                         break;
                     }
-                case ButtonType.onone:
+                case BaseHelper.ButtonType.onone:
                     {
                         base.Image = Properties.Resources.onone;
                         break;
                     }
-                case ButtonType.next:
+                case BaseHelper.ButtonType.next:
                     {
                         base.Image = Properties.Resources.next;
                         break;
                     }
-                case ButtonType.onphoto:
+                case BaseHelper.ButtonType.onphoto:
                     {
                         base.Image = Properties.Resources.onphoto;
                         break;
                     }
-                case ButtonType.nextphoto:
+                case BaseHelper.ButtonType.nextphoto:
                     {
                         base.Image = Properties.Resources.nextphoto;
                         break;
                     }
-                case ButtonType.pictureManage:
+                case BaseHelper.ButtonType.pictureManage:
                     {
                         base.Image = Properties.Resources.pictureManage;
                         break;
                     }
-                case ButtonType.add:
+                case BaseHelper.ButtonType.add:
                     {
                         base.Image = Properties.Resources.add;
                         break;
                     }
-                case ButtonType.more:
+                case BaseHelper.ButtonType.more:
                     {
                         base.Image = Properties.Resources.more;
                         break;
                     }
-                case ButtonType.modifyrepairfactory:
+                case BaseHelper.ButtonType.modifyrepairfactory:
                     {
                         base.Image = Properties.Resources.modifyrepairfactory;
                         break;
                     }
-                case ButtonType.copy:
+                case BaseHelper.ButtonType.copy:
                     {
                         base.Image = Properties.Resources.copy;
                         break;
                     }
-                case ButtonType.checkAll:
+                case BaseHelper.ButtonType.checkAll:
                     {
                         base.Image = Properties.Resources.checkAll;
                         break;
                     }
-                case ButtonType.clearAll:
+                case BaseHelper.ButtonType.clearAll:
                     {
                         base.Image = Properties.Resources.clearAll;
                         break;
                     }
-                case ButtonType.addStorePer:
+                case BaseHelper.ButtonType.addStorePer:
                     {
                         base.Image = Properties.Resources.addStorePer;
                         break;
                     }
-                case ButtonType.startImport:
+                case BaseHelper.ButtonType.startImport:
                     {
                         base.Image = Properties.Resources.startImport;
                         break;
                     }
-                case ButtonType.reset:
+                case BaseHelper.ButtonType.reset:
                     {
                         base.Image = Properties.Resources.reset;
                         break;
                     }
-                case ButtonType.abnormalstorage:
+                case BaseHelper.ButtonType.abnormalstorage:
                     {
                         base.Image = Properties.Resources.abnormalstorage;
                         break;
                     }
-                case ButtonType.normalstorage:
+                case BaseHelper.ButtonType.normalstorage:
                     {
                         base.Image = Properties.Resources.normalstorage;
                         break;
                     }
-                case ButtonType.waybillExtraction:
+                case BaseHelper.ButtonType.waybillExtraction:
                     {
                         base.Image = Properties.Resources.waybillExtraction;
                         break;
                     }
-                case ButtonType.cancelExtract:
+                case BaseHelper.ButtonType.cancelExtract:
                     {
                         base.Image = Properties.Resources.cancelExtract;
                         break;
                     }
                 // Must stay goSet to match the setter.
-                case ButtonType.goset:
+                case BaseHelper.ButtonType.goset:
                     {
                         base.Image = Properties.Resources.goSet;
                         break;
                     }
-                case ButtonType.cancelPayment:
+                case BaseHelper.ButtonType.cancelPayment:
                     {
                         base.Image = Properties.Resources.cancelPayment;
                         break;
                     }
-                case ButtonType.completePayment:
+                case BaseHelper.ButtonType.completePayment:
                     {
                         base.Image = Properties.Resources.completePayment;
                         break;
                     }
-                case ButtonType.payandsign:
+                case BaseHelper.ButtonType.payandsign:
                     {
                         base.Image = Properties.Resources.payandsign;
                         break;
                     }
-                case ButtonType.gopay:
+                case BaseHelper.ButtonType.gopay:
                     {
                         base.Image = Properties.Resources.gopay;
                         break;
                     }
-                case ButtonType.addguest:
+                case BaseHelper.ButtonType.addguest:
                     {
                         base.Image = Properties.Resources.addguest;
                         break;
                     }
-                case ButtonType.deleteguest:
+                case BaseHelper.ButtonType.deleteguest:
                     {
                         base.Image = Properties.Resources.deleteguest;
                         break;
                     }
-                case ButtonType.newguest:
+                case BaseHelper.ButtonType.newguest:
                     {
                         base.Image = Properties.Resources.newguest;
                         break;
                     }
-                case ButtonType.save:
+                case BaseHelper.ButtonType.save:
                     {
                         base.Image = Properties.Resources.save;
                         break;
                     }
-                case ButtonType.saveaudit:
+                case BaseHelper.ButtonType.saveaudit:
                     {
                         base.Image = Properties.Resources.saveaudit;
                         break;
                     }
-                case ButtonType.nextstep:
+                case BaseHelper.ButtonType.nextstep:
                     {
                         base.Image = Properties.Resources.nextstep;
                         break;
                     }
-                case ButtonType.prestep:
+                case BaseHelper.ButtonType.prestep:
                     {
                         base.Image = Properties.Resources.prestep;
                         break;
                     }
-                case ButtonType.query_ex:
+                case BaseHelper.ButtonType.query_ex:
                     {
                         base.Image = Properties.Resources.query_ex;
                         break;
                     }
-                case ButtonType.resolved:
+                case BaseHelper.ButtonType.resolved:
                     {
                         base.Image = Properties.Resources.resolved;
                         break;
                     }
-                case ButtonType.unresolved:
+                case BaseHelper.ButtonType.unresolved:
                     {
                         base.Image = Properties.Resources.unresolved;
                         break;
                     }
-                case ButtonType.yanzhengwuliuquan:
+                case BaseHelper.ButtonType.yanzhengwuliuquan:
                     {
                         base.Image = Properties.Resources.yanzhengwuliuquan;
                         break;
                     }
-                case ButtonType.updatelinkman:
+                case BaseHelper.ButtonType.updatelinkman:
                     {
                         base.Image = Properties.Resources.updatelinkman;
                         break;
                     }
-                case ButtonType.export:
+                case BaseHelper.ButtonType.export:
                     {
                         base.Image = Properties.Resources.export;
                         break;
                     }
                 // Must stay kaidan to match the setter's createWaybill case.
-                case ButtonType.createWaybill:
+                case BaseHelper.ButtonType.createWaybill:
                     {
                         base.Image = Properties.Resources.kaidan;
                         break;
                     }
                 // Must stay huajia to match the setter's pricingWaybill case.
-                case ButtonType.pricingWaybill:
+                case BaseHelper.ButtonType.pricingWaybill:
                     {
                         base.Image = Properties.Resources.huajia;
                         break;
                     }
                 // Must stay confirm__2_ to match the setter's confirm2 case.
-                case ButtonType.confirm2:
+                case BaseHelper.ButtonType.confirm2:
                     {
                         base.Image = Properties.Resources.confirm__2_;
                         break;
                     }
-                case ButtonType.validateMonthly:
+                case BaseHelper.ButtonType.validateMonthly:
                     {
                         base.Image = Properties.Resources.validateMonthly;
                         break;
                     }
-                case ButtonType.balancepay:
+                case BaseHelper.ButtonType.balancepay:
                     {
                         base.Image = Properties.Resources.balancepay;
                         break;
                     }
-                case ButtonType.changepaytype:
+                case BaseHelper.ButtonType.changepaytype:
                     {
                         base.Image = Properties.Resources.changepaytype;
                         break;
                     }
-                case ButtonType.pay:
+                case BaseHelper.ButtonType.pay:
                     {
                         base.Image = Properties.Resources.pay;
                         break;
                     }
-                case ButtonType.updateandpay:
+                case BaseHelper.ButtonType.updateandpay:
                     {
                         base.Image = Properties.Resources.updateandpay;
                         break;
                     }
-                case ButtonType.paysign:
+                case BaseHelper.ButtonType.paysign:
                     {
                         base.Image = Properties.Resources.paysign;
                         break;
                     }
-                case ButtonType.寄方余额付:
+                case BaseHelper.ButtonType.寄方余额付:
                     {
                         base.Image = Properties.Resources.寄方余额付;
                         break;
                     }
-                case ButtonType.扫码付:
+                case BaseHelper.ButtonType.扫码付:
                     {
                         base.Image = Properties.Resources.扫码付;
                         break;
                     }
                 case
-                ButtonType.余额付:
+                BaseHelper.ButtonType.余额付:
                     {
                         base.Image = Properties.Resources.余额付;
                         break;

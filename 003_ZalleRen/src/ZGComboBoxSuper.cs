@@ -30,7 +30,7 @@ namespace ZalleRen
         private BorderStyle _AborderStyle;
 
         string inputText;
-        private FrmShowGrid FrmShowGrid;
+        public FrmShowGrid FrmShowGrid;
         private DataTable _DataSource;
         private DataRow _SelectRow;
         private string _SelectText;

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using ZalleRen.Properties;
-using BaseHelper;
+using static ZalleRen.BaseHelper;
 
 namespace ZalleRen
 {
@@ -240,7 +240,7 @@ namespace ZalleRen
 
         private void BaseForm_MouseMove(object sender, MouseEventArgs e)
         {
-            if (IsMove && e.Button == MouseButtons.Left && this.WindowState != FormWindowState.Maximized)
+            if (IsMove && e.Button == MouseButtons.Left && this.WindowState != FormWindowState.Maximized && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 // Capture is released first so the system can take the mouse for the WM_SYSCOMMAND

@@ -1,4 +1,4 @@
-using BaseHelper;
+//using BaseHelper;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -68,7 +68,7 @@ namespace ZalleRen
         public new BaseHelper.InputType InputType
         {
             get { return _InputType; }
-            set { _InputType = value; }
+            set { _InputType = value == BaseHelper.InputType.Integer ? BaseHelper.InputType.Int32 : value; }
         }
 
 
@@ -600,6 +600,11 @@ namespace ZalleRen
         protected override void WndProc(ref Message m)
         {
             base.WndProc(ref m);
+            // GetWindowDC is a Win32 call; elsewhere (Mono) the system border stays.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                return;
+            }
             if (m.Msg == 0xf || m.Msg == 0x133)
             {
                 // GetWindowDC covers the whole window, including the non-client edge, so a

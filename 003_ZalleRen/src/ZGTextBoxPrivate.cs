@@ -521,6 +521,11 @@ namespace ZalleRen
         protected override void WndProc(ref Message m)
         {
             base.WndProc(ref m);
+            // GetWindowDC is a Win32 call; elsewhere (Mono) the system border stays.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                return;
+            }
             if (m.Msg == 0xf || m.Msg == 0x133)
             {
                 // The window DC includes the non-client area, so 0,0 is the outer frame.

@@ -1,4 +1,4 @@
-using ClothOneCommon.Util;
+using Utils;
 using Model;
 using ZalleRen;
 using ZalleRen.Menu;

@@ -1,6 +1,6 @@
 using Model;
 using Model.Response;
-using SunnyUI;
+using Sunny.UI;
 using System;
 using System.Collections.Concurrent;
 using Utils;

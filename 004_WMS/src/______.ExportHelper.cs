@@ -1,7 +1,7 @@
 namespace WMS
 {
     using ICSharpCode.SharpZipLib.Zip;
-    using SunnyUI;
+    using Sunny.UI;
     using System;
     using System.Data;
     using System.Runtime.CompilerServices;

@@ -1,6 +1,6 @@
 namespace WMS
 {
-    using SunnyUI;
+    using Sunny.UI;
     using ZalleRen;
     using System;
     using System.Data;

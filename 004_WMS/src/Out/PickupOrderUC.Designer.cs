@@ -1,3 +1,4 @@
+using ZalleRen;
 namespace WMS.Out
 {
     partial class PickupOrderUC

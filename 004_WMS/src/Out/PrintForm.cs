@@ -6,6 +6,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Utils;
+using ZalleRen;
 
 namespace WMS.Out
 {

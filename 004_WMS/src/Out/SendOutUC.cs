@@ -1,5 +1,5 @@
 using ZalleRen;
-using ZalleRen.BaseHelper;
+using static ZalleRen.BaseHelper;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -4,6 +4,7 @@ using System.Data;
 
 using System.Windows.Forms;
 using Utils;
+using ZalleRen;
 
 namespace WMS.Out
 {

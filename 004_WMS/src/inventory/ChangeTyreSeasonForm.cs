@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using ZalleRen;
 using Utils;
-using ZalleRen.BaseHelper;
+using static ZalleRen.BaseHelper;
 
 namespace WMS.inventory
 {

@@ -1,3 +1,4 @@
+using ZalleRen;
 namespace WMS.inventory
 {
     partial class InventoryQueryUC

@@ -178,7 +178,7 @@ namespace WMS.print
                 // when the request fails.
                 if (model != null)
                 {
-                    dt = Utils.Public.ModelToDataTable(model);
+                    dt = Public.ModelToDataTable(model);
                     // The template receives this table name and these column names through
                     // RegData, so renaming any of them changes what the template can bind.
                     dt.TableName = "数据源1";

@@ -1,0 +1,25 @@
+// Stands in for Utils.AppConfig of the in-house helper library (not in the first commit): the
+// server addresses, read from the appSettings of the program's .config file.
+using System.Configuration;
+
+namespace Utils
+{
+    public class AppConfig
+    {
+        /// <summary>
+        /// appSettings "HostTyreWMS", e.g. "http://host:port/"; "" when the key is missing.
+        /// </summary>
+        public static string HostTyreWMS
+        {
+            get { return ConfigurationManager.AppSettings["HostTyreWMS"] ?? ""; }
+        }
+
+        /// <summary>
+        /// appSettings "HostTyreTMS"; "" when the key is missing.
+        /// </summary>
+        public static string HostTyreTMS
+        {
+            get { return ConfigurationManager.AppSettings["HostTyreTMS"] ?? ""; }
+        }
+    }
+}

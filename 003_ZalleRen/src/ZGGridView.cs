@@ -1,0 +1,53 @@
+// Stands in for ZalleRen.ZGGridView of the ZalleRen control library (not in the first commit): a
+// DataGridView whose bound rows can be filtered with a DataView RowFilter expression.
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ZalleRen
+{
+    /// <summary>
+    /// 表格
+    /// </summary>
+    public class ZGGridView : DataGridView
+    {
+        private List<string> _MergeColumnNames = new List<string>();
+        private Color _MergeColumnHeaderBackColor = SystemColors.Control;
+
+        /// <summary>
+        /// 合并表头的列名
+        /// </summary>
+        public List<string> MergeColumnNames
+        {
+            get { return _MergeColumnNames; }
+            set { _MergeColumnNames = value; }
+        }
+
+        /// <summary>
+        /// 合并表头的背景色
+        /// </summary>
+        public Color MergeColumnHeaderBackColor
+        {
+            get { return _MergeColumnHeaderBackColor; }
+            set { _MergeColumnHeaderBackColor = value; }
+        }
+
+        /// <summary>
+        /// 按条件过滤绑定的数据，空字符串显示全部
+        /// </summary>
+        /// <param name="filter">DataView.RowFilter 表达式</param>
+        public void ResetFilter(string filter)
+        {
+            DataView view = DataSource as DataView;
+            if (view == null && DataSource is DataTable)
+            {
+                view = ((DataTable)DataSource).DefaultView;
+            }
+            if (view != null)
+            {
+                view.RowFilter = filter;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Stands in for ZalleRen.ZGImage of the ZalleRen control library (not in the first commit): a
+// PictureBox used as an image button.
+using System.Windows.Forms;
+
+namespace ZalleRen
+{
+    /// <summary>
+    /// 图片控件
+    /// </summary>
+    public class ZGImage : PictureBox
+    {
+        private string _ConfirmText;
+
+        /// <summary>
+        /// 确认提示文字
+        /// </summary>
+        public string ConfirmText
+        {
+            get { return _ConfirmText; }
+            set { _ConfirmText = value; }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+// SHELL: placeholder so MainForm compiles; the page's writer replaces this file.
+namespace WMS.Basic
+{
+    public class WarehouseSpaceUC : BaseControl
+    {
+        public WarehouseSpaceUC() { Name = "WarehouseSpaceUC"; }
+    }
+}

@@ -1,0 +1,8 @@
+// SHELL: placeholder so MainForm compiles; the page's writer replaces this file.
+namespace WMS.inventory
+{
+    public class DownQueryUC : BaseControl
+    {
+        public DownQueryUC() { Name = "DownQueryUC"; }
+    }
+}

@@ -1,0 +1,8 @@
+// SHELL: placeholder so MainForm compiles; the page's writer replaces this file.
+namespace WMS.print
+{
+    public class GaragePrintUC : BaseControl
+    {
+        public GaragePrintUC() { Name = "GaragePrintUC"; }
+    }
+}
