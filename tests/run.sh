@@ -5,10 +5,14 @@ set -e
 cd "$(dirname "$0")/.."
 dotnet build stubs/WmsServer/WmsServer.csproj -nologo -v q
 dotnet build tests/WMS.Tests/WMS.Tests.csproj -nologo -v q
-runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+# The runner runs from the test folder, so the program's own folder (Application.StartupPath: its
+# templates, INI and printer file) is the test folder.
+bin=tests/WMS.Tests/bin/Debug/net48
+runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48"
+cp "$runner"/xunit.console.exe "$runner"/xunit.console.exe.config "$runner"/xunit.runner.*.dll "$bin/"
 out="$(mktemp)"
 set +e
-xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" tests/WMS.Tests/bin/Debug/net48/WMS.Tests.dll -noshadow -parallel none 2>&1 | tee "$out"
+xvfb-run -a -s "-screen 0 1600x1000x24" mono "$bin/xunit.console.exe" "$bin/WMS.Tests.dll" -noshadow -parallel none 2>&1 | tee "$out"
 set -e
 summary="$(grep -E "Total: [0-9]+" "$out" | tail -1)"
 rm -f "$out"

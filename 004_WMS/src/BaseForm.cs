@@ -54,6 +54,7 @@ namespace WMS
             // lblTitle
             // 
             this.lblTitle.AutoSize = true;
+            this.lblTitle.BackColor = Color.FromArgb(50, 187, 255);
             this.lblTitle.Font = new Font("微软雅黑", 10.5F, FontStyle.Bold);
             this.lblTitle.ForeColor = Color.White;
             this.lblTitle.Location = new Point(10, 6);

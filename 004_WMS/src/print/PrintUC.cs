@@ -237,6 +237,7 @@ namespace WMS.print
             // System.Timers.Timer raises Elapsed on a pool thread, so the action has to marshal
             // its own UI access.
             var timer = new System.Timers.Timer(interval);
+            timer.AutoReset = false;
             timer.Elapsed += (object sender, ElapsedEventArgs e) =>
             {
 
