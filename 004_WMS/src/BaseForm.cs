@@ -87,6 +87,7 @@ namespace WMS
             // pnlMin
             // 
             this.pnlMin.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.pnlMin.BackColor = Color.FromArgb(50, 187, 255);
             this.pnlMin.Controls.Add(this.picMin);
             this.pnlMin.Controls.Add(this.picClose);
             this.pnlMin.Name = "pnlMin";

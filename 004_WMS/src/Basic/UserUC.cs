@@ -1,8 +1,25 @@
-// SHELL: placeholder so MainForm compiles; the page's writer replaces this file.
+using System.Data;
+
 namespace WMS.Basic
 {
-    public class UserUC : BaseControl
+    /// <summary>
+    /// 账户管理：本仓库的账户（服务器不返回密码）
+    /// </summary>
+    public partial class UserUC : BasicListUC
     {
-        public UserUC() { Name = "UserUC"; }
+        public UserUC()
+        {
+            InitializeComponent();
+        }
+
+        protected override string Api
+        {
+            get { return "api/wms/basic/user/list"; }
+        }
+
+        protected override void FillRow(DataRow dr)
+        {
+            dr["status1"] = dr["status"].ToString() == "1" ? "启用" : "停用";
+        }
     }
 }

@@ -1,8 +1,25 @@
-// SHELL: placeholder so MainForm compiles; the page's writer replaces this file.
+using System.Collections.Generic;
+
 namespace WMS.Basic
 {
-    public class WarehouseSpaceStatisticsUC : BaseControl
+    /// <summary>
+    /// 仓位统计：每个区域的仓位数、已占用、空闲、预留，由服务器按仓位和库存统计
+    /// </summary>
+    public partial class WarehouseSpaceStatisticsUC : BasicListUC
     {
-        public WarehouseSpaceStatisticsUC() { Name = "WarehouseSpaceStatisticsUC"; }
+        public WarehouseSpaceStatisticsUC()
+        {
+            InitializeComponent();
+        }
+
+        protected override string Api
+        {
+            get { return "api/wms/basic/space/statistics"; }
+        }
+
+        protected override string CountText(Dictionary<string, object> count)
+        {
+            return BinCountText(count);
+        }
     }
 }

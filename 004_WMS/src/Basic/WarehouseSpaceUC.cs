@@ -1,8 +1,18 @@
-// SHELL: placeholder so MainForm compiles; the page's writer replaces this file.
 namespace WMS.Basic
 {
-    public class WarehouseSpaceUC : BaseControl
+    /// <summary>
+    /// 仓库区域
+    /// </summary>
+    public partial class WarehouseSpaceUC : BasicListUC
     {
-        public WarehouseSpaceUC() { Name = "WarehouseSpaceUC"; }
+        public WarehouseSpaceUC()
+        {
+            InitializeComponent();
+        }
+
+        protected override string Api
+        {
+            get { return "api/wms/basic/space/list"; }
+        }
     }
 }
