@@ -34,6 +34,18 @@ namespace ZalleRen
         }
 
         /// <summary>
+        /// 勾选框一点即提交，按钮读取勾选行时不必先离开该单元格
+        /// </summary>
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellContentClick(e);
+            if (CurrentCell is DataGridViewCheckBoxCell && IsCurrentCellInEditMode)
+            {
+                CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
+        }
+
+        /// <summary>
         /// 按条件过滤绑定的数据，空字符串显示全部
         /// </summary>
         /// <param name="filter">DataView.RowFilter 表达式</param>

@@ -1,8 +1,98 @@
-// SHELL: placeholder so MainForm compiles; the page's writer replaces this file.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Utils;
+using ZalleRen;
+
 namespace WMS.ExceptionManage
 {
-    public class ExceptionUC : BaseControl
+    /// <summary>
+    /// 异常件管理：出库单上报的异常件和作废件，按状态和上报时间查询
+    /// </summary>
+    public partial class ExceptionUC : BaseControl
     {
-        public ExceptionUC() { Name = "ExceptionUC"; }
+        public ExceptionUC()
+        {
+            InitializeComponent();
+        }
+
+        private void ExceptionUC_Load(object sender, EventArgs e)
+        {
+            dgvResult.AutoGenerateColumns = false;
+            PageHelper.BindComboBox(cmbStatus, PageHelper.InitDataTable("-1,全部", "0,待处理", "1,已处理"), "id", "name");
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            ((MainForm)ParentForm).CloseMenu(this);
+        }
+
+        private void btnReset_Click(object sender, EventArgs e)
+        {
+            panelQuery.Reset();
+        }
+
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            zgPager1.PageIndex = 1;
+            BindData();
+        }
+
+        private void zgPager1_OnPageIndexChanged(object sender, PageEventArgs e)
+        {
+            zgPager1.PageIndex = e.NewPageIndex;
+            BindData();
+        }
+
+        private void BindData()
+        {
+            Pars p = new Pars();
+            p.Add("warehouseId", SysData.Warehouse.id);
+            p.Add("userId", SysData.User.id);
+            p.Add("reportTimeStart", Public.DateTimeToTimeStamp(dateStart.Value.Date));
+            p.Add("reportTimeEnd", Public.DateTimeToTimeStamp(dateEnd.Value.Date.AddDays(1).AddSeconds(-1)));
+            if (Public.isNaturalInt(cmbStatus.SelectedValue))
+            {
+                p.Add("status", cmbStatus.SelectedValue);
+            }
+            p.Add("currentPage", zgPager1.PageIndex);
+            p.Add("pageSize", zgPager1.PageSize);
+            HttpResult hr = new HttpResult();
+            LoadingFormHelper.AsyncAction(this, new Action(() =>
+            {
+                hr = HttpUtils.HttpGet(AppConfig.HostTyreWMS + "api/wms/outbill/exception/list", p.ArrayToStringUnEncryption());
+            }), "正在查询，请稍候...");
+            if (!hr.Success)
+            {
+                dgvResult.DataSource = null;
+                ClientHelper.ShowError("查询错误:" + hr.Message);
+                return;
+            }
+            Dictionary<string, object> o = hr.InfoToArray();
+            DataTable dt = JsonHelper.ToObject<DataTable>(o["list"]);
+            AddTexts(dt);
+            dgvResult.DataSource = dt;
+            zgPager1.RecordCount = ObjectDo.ObjectToInt(o["total"], 0);
+        }
+
+        /// <summary>
+        /// 异常件行的显示列：类型、状态、上报时间（SendOutTempDetailForm 共用）
+        /// </summary>
+        public static void AddTexts(DataTable dt)
+        {
+            if (!Public.HasMoreRow(dt))
+            {
+                return;
+            }
+            dt.Columns.Add("type1");
+            dt.Columns.Add("status1");
+            dt.Columns.Add("reportTime1");
+            foreach (DataRow dr in dt.Rows)
+            {
+                dr["type1"] = dr["type"].ToString() == "2" ? "作废" : "异常";
+                dr["status1"] = dr["status"].ToString() == "1" ? "已处理" : "待处理";
+                dr["reportTime1"] = Public.TimeStampToDateTimeStr(Public.StrToInt64(dr["reportTime"].ToString()));
+            }
+        }
     }
 }
