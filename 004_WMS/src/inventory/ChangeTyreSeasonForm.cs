@@ -50,11 +50,11 @@ namespace WMS.inventory
             // pick one.
             if (CustomValue1.Split(',').Length == 1)
             {
-                this.cmbSeason.SelectedValue = this.CustomValue2;
+                this.cmbSeason.SelectedValue = ObjectDo.ObjectToInt(this.CustomValue2);
             }
             else
             {
-                this.cmbSeason.SelectedValue = "0";
+                this.cmbSeason.SelectedValue = 0;
             }
 
         }

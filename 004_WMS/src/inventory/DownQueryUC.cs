@@ -1,8 +1,12 @@
-// SHELL: placeholder so MainForm compiles; the page's writer replaces this file.
 namespace WMS.inventory
 {
-    public class DownQueryUC : BaseControl
+    /// <summary>
+    /// 下架查询：轮胎下架记录（识别码、订单号、仓位、下架人、下架时间）
+    /// </summary>
+    public class DownQueryUC : RecordQueryUC
     {
-        public DownQueryUC() { Name = "DownQueryUC"; }
+        public DownQueryUC() : base("down", "下架", "仓位:", "binCode", "bin")
+        {
+        }
     }
 }

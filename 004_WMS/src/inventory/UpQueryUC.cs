@@ -1,8 +1,12 @@
-// SHELL: placeholder so MainForm compiles; the page's writer replaces this file.
 namespace WMS.inventory
 {
-    public class UpQueryUC : BaseControl
+    /// <summary>
+    /// 上架查询：轮胎上架记录（识别码、订单号、仓位、上架人、上架时间）
+    /// </summary>
+    public class UpQueryUC : RecordQueryUC
     {
-        public UpQueryUC() { Name = "UpQueryUC"; }
+        public UpQueryUC() : base("up", "上架", "仓位:", "binCode", "bin")
+        {
+        }
     }
 }
