@@ -55,24 +55,12 @@ namespace WMS.ExceptionManage
             {
                 p.Add("status", cmbStatus.SelectedValue);
             }
-            p.Add("currentPage", zgPager1.PageIndex);
-            p.Add("pageSize", zgPager1.PageSize);
-            HttpResult hr = new HttpResult();
-            LoadingFormHelper.AsyncAction(this, new Action(() =>
+            DataTable dt = WMS.print.ListQuery.Load(this, zgPager1, "api/wms/outbill/exception/list", p);
+            if (dt != null)
             {
-                hr = HttpUtils.HttpGet(AppConfig.HostTyreWMS + "api/wms/outbill/exception/list", p.ArrayToStringUnEncryption());
-            }), "正在查询，请稍候...");
-            if (!hr.Success)
-            {
-                dgvResult.DataSource = null;
-                ClientHelper.ShowError("查询错误:" + hr.Message);
-                return;
+                AddTexts(dt);
             }
-            Dictionary<string, object> o = hr.InfoToArray();
-            DataTable dt = JsonHelper.ToObject<DataTable>(o["list"]);
-            AddTexts(dt);
             dgvResult.DataSource = dt;
-            zgPager1.RecordCount = ObjectDo.ObjectToInt(o["total"], 0);
         }
 
         /// <summary>

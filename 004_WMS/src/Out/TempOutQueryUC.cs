@@ -55,28 +55,7 @@ namespace WMS.Out
             {
                 p.Add("outOrderNo", txtOrderNo.Text.Trim());
             }
-            p.Add("currentPage", zgPager1.PageIndex);
-            p.Add("pageSize", zgPager1.PageSize);
-            HttpResult hr = new HttpResult();
-            LoadingFormHelper.AsyncAction(this, new Action(() =>
-            {
-                hr = HttpUtils.HttpGet(AppConfig.HostTyreWMS + "api/wms/inventory/out/list", p.ArrayToStringUnEncryption());
-            }), "正在查询，请稍候...");
-            if (!hr.Success)
-            {
-                dgvResult.DataSource = null;
-                ClientHelper.ShowError("查询错误:" + hr.Message);
-                return;
-            }
-            Dictionary<string, object> o = hr.InfoToArray();
-            DataTable dt = JsonHelper.ToObject<DataTable>(o["list"]);
-            dt.Columns.Add("outTime1");
-            foreach (DataRow dr in dt.Rows)
-            {
-                dr["outTime1"] = Public.TimeStampToDateTimeStr(Public.StrToInt64(dr["outTime"].ToString()));
-            }
-            dgvResult.DataSource = dt;
-            zgPager1.RecordCount = ObjectDo.ObjectToInt(o["total"], 0);
+            dgvResult.DataSource = WMS.print.ListQuery.Load(this, zgPager1, "api/wms/inventory/out/list", p, "outTime");
         }
 
         private void dgvResult_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

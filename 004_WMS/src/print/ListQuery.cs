@@ -8,7 +8,7 @@ using Utils;
 namespace WMS.print
 {
     /// <summary>
-    /// 打印管理各列表页共用的查询：日期范围条件和分页请求
+    /// 列表页共用的查询：日期范围条件和分页请求
     /// </summary>
     internal static class ListQuery
     {
