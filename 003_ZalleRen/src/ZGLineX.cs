@@ -41,8 +41,16 @@ namespace ZalleRen
             base.OnPaint(e);
             using (SolidBrush brush = new SolidBrush(LineColor))
             {
-                e.Graphics.FillRectangle(brush, 0, 0, Width, LineWidth);
+                e.Graphics.FillRectangle(brush, LineBounds);
             }
+        }
+
+        /// <summary>
+        /// 线条所占区域：横线沿控件顶部
+        /// </summary>
+        protected virtual Rectangle LineBounds
+        {
+            get { return new Rectangle(0, 0, Width, LineWidth); }
         }
     }
 }
