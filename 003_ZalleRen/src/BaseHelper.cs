@@ -342,7 +342,23 @@ namespace ZalleRen
             /// <summary>
             /// 余额付
             /// </summary>
-            余额付, Cancel, Confirm, Reset, Query,
+            余额付,
+            /// <summary>
+            /// 取消
+            /// </summary>
+            Cancel = cancel,
+            /// <summary>
+            /// 确定
+            /// </summary>
+            Confirm = confirm,
+            /// <summary>
+            /// 重置
+            /// </summary>
+            Reset = reset,
+            /// <summary>
+            /// 查询
+            /// </summary>
+            Query = query,
 
         }
 

@@ -85,15 +85,45 @@ namespace ZalleRen
         abnormalStorage,
         readMembershipCard,
         validateMonthly,
-        Close,
-        Excel,
-        Record,
-        Change,
-        Export,
-        New,
-        Print,
-        Export2Excel,
-        Design,
-        Setting
+        /// <summary>
+        /// 关闭窗口
+        /// </summary>
+        Close = closewindow,
+        /// <summary>
+        /// 导出Excel
+        /// </summary>
+        Excel = export,
+        /// <summary>
+        /// 调整记录
+        /// </summary>
+        Record = viewhistory,
+        /// <summary>
+        /// 适用季节调整
+        /// </summary>
+        Change = dataAdjust,
+        /// <summary>
+        /// 导出
+        /// </summary>
+        Export = export,
+        /// <summary>
+        /// 新增
+        /// </summary>
+        New = add,
+        /// <summary>
+        /// 打印
+        /// </summary>
+        Print = print,
+        /// <summary>
+        /// 导出Excel
+        /// </summary>
+        Export2Excel = export,
+        /// <summary>
+        /// 模板设计
+        /// </summary>
+        Design = set,
+        /// <summary>
+        /// 打印设置
+        /// </summary>
+        Setting = setting
     }
 }

@@ -51,6 +51,7 @@ namespace WMS.Tests
             Assert.Contains("预留仓位：A-01-01 - A-01-05", tag);
 
             var records = Show(new PrintRecordUC());
+            Assert.NotNull(Ui.Get<ZalleRen.ZGButtonSuper>(records, "btnQuery").Image);
             Ui.Get<TextBox>(records, "txtBoxNo").Text = "100101";
             Ui.Click(records, "btnQuery_Click");
             DataRow row = ((DataTable)Ui.Get<DataGridView>(records, "dgvResult").DataSource).Rows.Cast<DataRow>().Single();
