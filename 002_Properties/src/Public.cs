@@ -71,9 +71,9 @@ public class Public
         //代表最小值
         bool b = false;
         // Exact string match against the forms DateTime.MinValue can take (padded or unpadded
-        // month and day, "-" or "/", hour "0" or "00"). Any other text, including null, returns
-        // false.
-        string[] arrMinDate = { "0001-01-01 00:00:00", "0001/01/01 00:00:00","0001-01-01 0:00:00", "0001/01/01 0:00:00", "0001-1-1 0:00:00" ,"0001/1/1 0:00:00", "0001-1-1 00:00:00" ,"0001/1/1 00:00:00" };
+        // month and day, "-" or "/", hour "0" or "00", or the date alone). Any other text,
+        // including null, returns false.
+        string[] arrMinDate = { "0001-01-01", "0001-01-01 00:00:00", "0001/01/01 00:00:00","0001-01-01 0:00:00", "0001/01/01 0:00:00", "0001-1-1 0:00:00" ,"0001/1/1 0:00:00", "0001-1-1 00:00:00" ,"0001/1/1 00:00:00" };
         foreach (var item in arrMinDate)
         {
             if (value == item)
@@ -193,7 +193,7 @@ public class Public
                 strCNumber = "六";
                 break;
             case "7":
-                strCNumber = "日";
+                strCNumber = "七";
                 break;
             case "8":
                 strCNumber = "八";
@@ -327,19 +327,25 @@ public class Public
 
     #region 深拷贝对象
     /// <summary>
-    /// Strings and value types are returned as they are. Other objects are rebuilt field by field
-    /// through reflection, which needs a public parameterless constructor. A field that fails to
-    /// copy is left at its default, and any other failure, including a null obj, returns
-    /// default(T).
+    /// Strings and value types are returned as they are, and arrays are copied item by item. Other
+    /// objects are rebuilt field by field through reflection, which needs a public parameterless
+    /// constructor; static fields are left alone. A field that fails to copy is left at its
+    /// default, and any other failure, including a null obj, returns default(T).
     /// </summary>
     public static T DeepCopy<T>(T obj)
     {
         try
         {
             if (obj is string || obj.GetType().IsValueType) return obj;
+            if (obj is Array array)
+            {
+                Array copy = (Array)array.Clone();
+                for (int i = 0; i < copy.Length; i++) copy.SetValue(DeepCopy(array.GetValue(i)), i);
+                return (T)(object)copy;
+            }
 
             object retval = Activator.CreateInstance(obj.GetType());
-            foreach (FieldInfo field in obj.GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | BindingFlags.Instance | BindingFlags.Default))
+            foreach (FieldInfo field in obj.GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Default))
             {
                 try { field.SetValue(retval, DeepCopy(field.GetValue(obj))); }
                 catch { }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using System.Text.RegularExpressions;
 using ZalleRen;
 
 /// <summary>
@@ -157,19 +158,17 @@ public class StringDo
 
     public static string ReplaceString(string text, string oldStr, string newStr)
     {
-        string rsresult = "";
+        string rsresult = text;
         try
         {
-            // The first match is found ignoring case, then every occurrence with exactly that
-            // casing is replaced. Example: in "Ab ab", "AB" gives "X ab". Null text or an empty
-            // oldStr gives "".
+            // Every occurrence is replaced whatever its casing. Example: in "Ab ab", "AB" gives
+            // "X X". Null text or an empty oldStr gives the text back unchanged.
             int rst = text.IndexOf(oldStr, StringComparison.InvariantCultureIgnoreCase);
-            if (rst < 0)
+            if (rst < 0 || oldStr.Length == 0)
             {
                 return text;
             }
-            string oldStr2 = text.Substring(rst, oldStr.Length);
-            rsresult = text.Replace(oldStr2, newStr);
+            rsresult = Regex.Replace(text, Regex.Escape(oldStr), m => newStr, RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
         }
         catch
         {
@@ -374,8 +373,8 @@ public class StringDo
         for (int i = 0; i < textList.Length; i++)
         {
             string text = textList[i];
-            // A blank or unparsable item adds -1: GetTotal("2", "", "x") is 0.
-            total += StringDo.StrToDecimal(text);
+            // A blank or unparsable item adds nothing: GetTotal("2", "", "x") is 2.
+            total += StringDo.StrToDecimal(text, 0m);
         }
         return total;
     }
