@@ -22,11 +22,13 @@ public class ClientHelper
         // displayed.
         frm.ShowScroll = ShowScroll;
         frm.ShowDialog();
+        frm.Dispose();
     }
     public static void ShowMsg(string msg, string Title)
     {
         ZalleRen.ZGMessageBox frm = new ZalleRen.ZGMessageBox(msg, Title);
         frm.ShowDialog();
+        frm.Dispose();
 
 
     }
@@ -35,6 +37,7 @@ public class ClientHelper
         ZalleRen.ZGMessageBox frm = new ZalleRen.ZGMessageBox(msg, Title);
         frm.ShowScroll = ShowScroll;
         frm.ShowDialog();
+        frm.Dispose();
 
 
     }
@@ -46,6 +49,7 @@ public class ClientHelper
         
         ZalleRen.ZGMessageBox frm = new ZalleRen.ZGMessageBox(msg, ZalleRen.BaseHelper.MessageType.Warning);
         frm.ShowDialog();
+        frm.Dispose();
 
 
     }
@@ -53,6 +57,7 @@ public class ClientHelper
     {
         ZalleRen.ZGMessageBox frm = new ZalleRen.ZGMessageBox(msg, Title, ZalleRen.BaseHelper.MessageType.Warning);
         frm.ShowDialog();
+        frm.Dispose();
 
     }
 
@@ -78,6 +83,7 @@ public class ClientHelper
         ZalleRen.ZGMessageBox frm = new ZalleRen.ZGMessageBox(msg, ZalleRen.BaseHelper.MessageType.Question);
         frm.ShowScroll = ShowScroll;
         frm.ShowDialog();
+        frm.Dispose();
         return frm.YesOrNo;
     }
 
@@ -85,6 +91,7 @@ public class ClientHelper
     {
         ZalleRen.ZGMessageBox frm = new ZalleRen.ZGMessageBox(msg, Title, ZalleRen.BaseHelper.MessageType.Question);
         frm.ShowDialog();
+        frm.Dispose();
         
         return frm.YesOrNo;
     }
@@ -93,6 +100,7 @@ public class ClientHelper
         ZalleRen.ZGMessageBox frm = new ZalleRen.ZGMessageBox(msg, Title, ZalleRen.BaseHelper.MessageType.Question);
         frm.ShowScroll = ShowScroll;
         frm.ShowDialog();
+        frm.Dispose();
 
         return frm.YesOrNo;
     }
@@ -106,6 +114,7 @@ public class ClientHelper
 
         ZalleRen.ZGMessageBox frm = new ZalleRen.ZGMessageBox(msg,size);
         frm.ShowDialog();
+        frm.Dispose();
 
 
     }
@@ -114,12 +123,14 @@ public class ClientHelper
 
         ZalleRen.ZGMessageBox frm = new ZalleRen.ZGMessageBox(msg, Title, size);
         frm.ShowDialog();
+        frm.Dispose();
     }
     public static void ShowError(string msg, Size size)
     {
 
         ZalleRen.ZGMessageBox frm = new ZalleRen.ZGMessageBox(msg, ZalleRen.BaseHelper.MessageType.Warning,size);
         frm.ShowDialog();
+        frm.Dispose();
 
 
     }
@@ -127,6 +138,7 @@ public class ClientHelper
     {
         ZalleRen.ZGMessageBox frm = new ZalleRen.ZGMessageBox(msg, Title, ZalleRen.BaseHelper.MessageType.Warning, size);
         frm.ShowDialog();
+        frm.Dispose();
 
     }
 
@@ -134,6 +146,7 @@ public class ClientHelper
     {
         ZalleRen.ZGMessageBox frm = new ZalleRen.ZGMessageBox(msg, ZalleRen.BaseHelper.MessageType.Question, size);
         frm.ShowDialog();
+        frm.Dispose();
         return frm.YesOrNo;
     }
 
@@ -141,6 +154,7 @@ public class ClientHelper
     {
         ZalleRen.ZGMessageBox frm = new ZalleRen.ZGMessageBox(msg, Title, ZalleRen.BaseHelper.MessageType.Question, size);
         frm.ShowDialog();
+        frm.Dispose();
         return frm.YesOrNo;
     }
 }

@@ -343,13 +343,14 @@ namespace ZalleRen
 		}
         public static void WriteExcel(DataGridView dg, string path)
         {
+            StreamWriter sw = null;
             try
             {
                 int RowCount = dg.Rows.Count;
                 long rowNum = 0;
                 // The file is tab-separated text in GB2312 under an .xls name, which Excel opens
                 // as a sheet.
-                StreamWriter sw = new StreamWriter(path, false, Encoding.GetEncoding("GB2312"));
+                sw = new StreamWriter(path, false, Encoding.GetEncoding("GB2312"));
                 StringBuilder strb = new StringBuilder();
                 // Only visible columns are written, in Columns index order. Every header and data
                 // field is followed by a tab, including the last one on a line.
@@ -430,6 +431,10 @@ namespace ZalleRen
             catch (Exception ex)
             {
                 ClientHelper.ShowError(ex.Message);
+            }
+            finally
+            {
+                if (sw != null) sw.Close();
             }
         }
 		public static bool StrIsNumber(string value)
@@ -730,7 +735,7 @@ namespace ZalleRen
 
             if (value != "")
             {
-                cbx.SelectedText = value;
+                cbx.Text = value;
             }
             else
             {
@@ -755,6 +760,14 @@ namespace ZalleRen
         public DataGridViewProgressBarCell(Color progressBarColor)
         {
             this.ProgressBarColor = progressBarColor;
+        }
+
+        // 复制单元格时保留进度条颜色
+        public override object Clone()
+        {
+            DataGridViewProgressBarCell cell = (DataGridViewProgressBarCell)base.Clone();
+            cell.ProgressBarColor = this.ProgressBarColor;
+            return cell;
         }
 
         //重绘函数OnPaint,绘制进度条颜色及大小
@@ -796,7 +809,10 @@ namespace ZalleRen
                 float stringStartY = cellBounds.Y + (cellBounds.Height - stringSize.Height) / 2;
 
                 //绘制进度条数字，对齐数字，使其相对进度条处于中间
-                graphics.DrawString(s, cellStyle.Font, new SolidBrush(cellStyle.ForeColor), stringStartX, stringStartY);
+                using (SolidBrush textBrush = new SolidBrush(cellStyle.ForeColor))
+                {
+                    graphics.DrawString(s, cellStyle.Font, textBrush, stringStartX, stringStartY);
+                }
             }
 
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace ZalleRen
@@ -176,7 +177,8 @@ namespace ZalleRen
                     {
                         if (dtMain.Columns[0].DataType.Name == "Int32")
                         {
-                            strFilter += " or " + colName + " = " + cbList.Items[i] + " ";
+                            // The empty entry stands for null cells (see BindCheckListBox).
+                            strFilter += cbList.Items[i].ToString() == "" ? " or (" + colName + " is null ) " : " or " + colName + " = " + cbList.Items[i] + " ";
                         }
                         else if (dtMain.Columns[0].DataType.Name == "DateTime")
                         {
@@ -196,7 +198,7 @@ namespace ZalleRen
                         }
                         else if (dtMain.Columns[0].DataType.Name == "Decimal")
                         {
-                            strFilter += " or " + colName + " = " + cbList.Items[i] + " ";
+                            strFilter += cbList.Items[i].ToString() == "" ? " or (" + colName + " is null ) " : " or " + colName + " = " + cbList.Items[i] + " ";
                         }
                         else
                         {
@@ -288,8 +290,9 @@ namespace ZalleRen
                 }
                 else
                 {
-                    // Other types match the typed text anywhere in the value.
-                    dtMain.DefaultView.RowFilter = " " + colName + " like '%" + txtFilter.Text.Trim().Replace("'", "''") + "%' ";
+                    // Other types match the typed text anywhere in the value. Wildcard and bracket
+                    // characters are wrapped in brackets so they match themselves.
+                    dtMain.DefaultView.RowFilter = " " + colName + " like '%" + Regex.Replace(txtFilter.Text.Trim().Replace("'", "''"), @"[\[\]*%]", "[$0]") + "%' ";
                 }
                 // The narrowed list starts unchecked; the grid filter stays as it was until a box
                 // is ticked.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace ZalleRen {
     /// <summary>
@@ -151,24 +152,21 @@ namespace ZalleRen {
         /// <param name="newStr"></param>
         /// <returns></returns>
         public static string ReplaceString(string text, string oldStr, string newStr) {
-            string retStr = "";
+            string retStr = text;
 
             try {
-                // The first match is found ignoring case, but string.Replace then swaps only
-                // copies with that exact casing. Replacing "abc" with "X" in "Abc abc" gives "X
-                // abc".
+                // Every copy is swapped whatever its casing. Replacing "abc" with "X" in "Abc abc"
+                // gives "X X".
                 int idx = text.IndexOf(oldStr, StringComparison.InvariantCultureIgnoreCase);
-                if (idx < 0) {
+                if (idx < 0 || oldStr.Length == 0) {
                     return text;
                 }
 
-                string oldString = text.Substring(idx, oldStr.Length);
-                retStr = text.Replace(oldString, newStr);
+                retStr = Regex.Replace(text, Regex.Escape(oldStr), m => newStr, RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
             } catch {
 
             }
-            // Any exception, such as null text or an empty oldStr, returns an empty string rather
-            // than the text.
+            // Any exception, such as null text or a null oldStr, returns the text unchanged.
             return retStr;
         }
 
@@ -371,9 +369,8 @@ namespace ZalleRen {
 
             for (int i = 0; i < textList.Length; i++) {
                 string text = textList[i];
-                // StrToDecimal returns -1 for a blank or unparsable entry, so each such entry
-                // lowers the total: "5", "" and "x" sum to 3.
-                total += StrToDecimal(text);
+                // A blank or unparsable entry counts as 0: "5", "" and "x" sum to 5.
+                total += StrToDecimal(text, 0);
             }
 
             return total;

@@ -173,7 +173,6 @@ namespace ZalleRen
                         // text.
                         this.InputText = this.Text;
                         this.Text = value;
-                        this.txtText.TextChanged += new EventHandler(txtText_TextChanged);
 
 
                     }
@@ -190,7 +189,6 @@ namespace ZalleRen
                         // 文本框送值
                         this.InputText = "";
                         this.Text = "";
-                        this.txtText.TextChanged += new EventHandler(txtText_TextChanged);
                     }
                 }
             }
@@ -222,7 +220,6 @@ namespace ZalleRen
                             // 文本框送值
                             this.InputText = "";
                             this.Text = "";
-                            this.txtText.TextChanged += new EventHandler(txtText_TextChanged);
                         }
                         else
                         {
@@ -237,7 +234,6 @@ namespace ZalleRen
                                 InputText = Text;
                                 // 文本框送值
                                 this.Text = this._SelectText;
-                                this.txtText.TextChanged += new EventHandler(txtText_TextChanged);
 
                             }
                             else
@@ -250,7 +246,6 @@ namespace ZalleRen
                                 // 文本框送值
                                 this.InputText = "";
                                 this.Text = "";
-                                this.txtText.TextChanged += new EventHandler(txtText_TextChanged);
                             }
                         }
 
@@ -575,7 +570,7 @@ namespace ZalleRen
                 // once, without searching.
                 if (txtText.Text.Trim() == "" && FrmShowGrid != null)
                 {
-                    picState = !picState; btnShowList.Image = Resources.iconfont_down; FrmShowGrid.Hide(); if (OnTextChanged != null) { OnTextChanged(new EventArgs(), e); }
+                    picState = true; btnShowList.Image = Resources.iconfont_down; FrmShowGrid.Hide(); if (OnTextChanged != null) { OnTextChanged(this, e); }
                     return;
                 }
               
@@ -589,7 +584,7 @@ namespace ZalleRen
                 // With no data there is nothing to search, so the change is reported at once.
                 if (OnTextChanged != null)
                 {
-                    this.OnTextChanged(new EventArgs(), e);
+                    this.OnTextChanged(this, e);
                 }
             }
         }
@@ -867,7 +862,7 @@ namespace ZalleRen
             // that value. With duplicate values, that first row replaces the row picked here.
             _SelectRow = dr.Row;
             SelectValue = dr[ValueMember].ToString();
-            picState = !picState;
+            picState = true;
             btnShowList.Image = Resources.iconfont_down;
             FrmShowGrid.Hide();
             if (OnSelectedIndexChanged != null)
@@ -1024,14 +1019,13 @@ namespace ZalleRen
                     }
                     this.FrmShowGrid.Width = this.GridWidth > 0 ? this.GridWidth : this.Width;
                 }
-                // The row's index in DataSource.Rows is used as the grid row index, which relies
-                // on both having the same order. Any error while restoring the highlight is
-                // ignored.
+                // The row's place in the default view, whose order the grid shows, is the grid row
+                // index. Any error while restoring the highlight is ignored.
                 if (_SelectRow != null)
                 {
                     try
                     {
-                        int rowIndex = _SelectRow.Table.Rows.IndexOf(_SelectRow);
+                        int rowIndex = DataSource.DefaultView.Cast<DataRowView>().ToList().FindIndex(v => v.Row == _SelectRow);
                         if (rowIndex > -1)
                         {
                             FrmShowGrid.dgvReSault.ClearSelection();
@@ -1056,8 +1050,8 @@ namespace ZalleRen
 
         /// <summary>
         /// The base handler runs first, and its result is then replaced. Returning true marks the
-        /// key as handled. Tab is handled only while the popup is visible, Down is always handled,
-        /// and Down moves focus into the grid only when the text box is active.
+        /// key as handled. Tab is handled only while the popup is visible, Down only while a popup
+        /// exists, and Down moves focus into the grid only when the text box is active.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
@@ -1084,7 +1078,8 @@ namespace ZalleRen
                             FrmShowGrid.GetGrid().Focus();
                         }
                     }
-                    issucceed = true;
+                    // Without a popup the key goes on to txtText_KeyDown, which opens the list.
+                    issucceed = FrmShowGrid != null;
                 }
             }
             return issucceed;

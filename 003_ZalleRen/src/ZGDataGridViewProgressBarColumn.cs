@@ -63,6 +63,7 @@ public class ZGDataGridViewProgressBarColumn : DataGridViewTextBoxColumn
                 {
                     ((ZGDataGridViewProgressBarCell)this.DataGridView.Rows.SharedRow(i).Cells[this.Index]).Maximum = value;
                 }
+                this.DataGridView.InvalidateColumn(this.Index);
             }
         }
     }
@@ -90,6 +91,7 @@ public class ZGDataGridViewProgressBarColumn : DataGridViewTextBoxColumn
                 {
                     ((ZGDataGridViewProgressBarCell)this.DataGridView.Rows.SharedRow(i).Cells[this.Index]).Mimimum = value;
                 }
+                this.DataGridView.InvalidateColumn(this.Index);
             }
         }
     }

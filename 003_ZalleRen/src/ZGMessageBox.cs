@@ -131,11 +131,11 @@ namespace ZalleRen
             string content = txtcontent.Text;
             while (true)
             {
-                // Each "\r" is taken as the start of "\r\n" and two characters are removed. Every
-                // break adds 18 px to the form and the text box until the form reaches 768, so
-                // three breaks on the 180 px form give 234.
+                // Each "\r" counts as one break and is removed. Every break adds 18 px to the form
+                // and the text box until the form reaches 768, so three breaks on the 180 px form
+                // give 234.
                 if (!content.Contains("\r")) break;
-                content = content.Remove(content.IndexOf("\r"), 2);
+                content = content.Remove(content.IndexOf("\r"), 1);
                 if (this.Height >= 768)
                     break;
                 this.Height += 18;

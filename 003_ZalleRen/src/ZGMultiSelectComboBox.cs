@@ -53,8 +53,7 @@ namespace ZalleRen
                 {
                     value.Columns.Add("ColCheck");
                 }
-                // The pop-up is first created here. The TextMember and ValueMember setters and the
-                // Load handler reach into it, so DataSource must be set before any of them run.
+                // The pop-up is created here or in the Load handler, whichever runs first.
                 if (FrmShowGrid == null)
                 {
                     Point x = txtText.PointToScreen(new Point(-1, txtText.Height - 2));
@@ -81,9 +80,9 @@ namespace ZalleRen
             set
             {
                 _TextMember = value;
-                // This throws if DataSource has not been set yet, because the pop-up does not
-                // exist until then.
-                FrmShowGrid.dgvReSault.Columns["Column1"].DataPropertyName = value;
+                // Before the pop-up exists, the DataSource setter binds the column later.
+                if (FrmShowGrid != null)
+                    FrmShowGrid.dgvReSault.Columns["Column1"].DataPropertyName = value;
             }
         }
 
@@ -100,7 +99,8 @@ namespace ZalleRen
             set
             {
                 _ValueMember = value;
-                FrmShowGrid.dgvReSault.Columns["Column2"].DataPropertyName = value;
+                if (FrmShowGrid != null)
+                    FrmShowGrid.dgvReSault.Columns["Column2"].DataPropertyName = value;
             }
         }
 
@@ -335,7 +335,9 @@ namespace ZalleRen
 
         private void ZGMultiSelectComboBox_Load(object sender, EventArgs e)
         {
-            // The pop-up has to exist by the time the control loads.
+            // Loading before any DataSource creates the pop-up here.
+            if (FrmShowGrid == null)
+                FrmShowGrid = new FrmShowGridForMulti(this);
             FrmShowGrid.Width = this.Width;
             FrmShowGrid.Tag = this.Name;
         }

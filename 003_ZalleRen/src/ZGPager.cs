@@ -342,16 +342,17 @@ namespace ZalleRen
             {
                 _PageIndex = 1;
             }
-            // Exceptions from handlers are swallowed, including the one raised when nothing is
-            // subscribed.
+            // With no subscriber nothing is raised. An exception from the handler is shown.
             try
             {
                 PageEventArgs ev = new PageEventArgs();
                 ev.NewPageIndex = PageIndex;
-                OnPageIndexChanged(this, ev);
+                if (OnPageIndexChanged != null)
+                    OnPageIndexChanged(this, ev);
             }
-            catch
+            catch (Exception ex)
             {
+                ClientHelper.ShowError(ex.Message);
             }
         }
 

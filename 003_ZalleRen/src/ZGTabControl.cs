@@ -46,13 +46,16 @@ namespace ZalleRen
                 {
                     // Both states use the same background image; only the title colour and weight
                     // mark the active tab.
-                    TextureBrush brushHot = new TextureBrush(Properties.Resources.tabhover);
+                    // Each read of the resource builds a new bitmap, so it is disposed with the brush.
+                    Bitmap tabImage = Properties.Resources.tabhover;
+                    TextureBrush brushHot = new TextureBrush(tabImage);
 
                     // Moving the texture origin to the tab's corner starts the image at each tab's
                     // top-left instead of showing a slice of one control-wide tiling.
                     brushHot.TranslateTransform(rect3.Left, rect3.Top);
                     g.FillRectangle(brushHot, rect3.Left, rect3.Top, rect3.Width, rect3.Height);
                     brushHot.Dispose();
+                    tabImage.Dispose();
 
                     // 标题
                     Brush textBrush = new SolidBrush(ColorTranslator.FromHtml("#77bb00"));
@@ -64,11 +67,13 @@ namespace ZalleRen
                 }
                 else
                 {
-                    TextureBrush brushHot = new TextureBrush(Properties.Resources.tabhover);
+                    Bitmap tabImage = Properties.Resources.tabhover;
+                    TextureBrush brushHot = new TextureBrush(tabImage);
 
                     brushHot.TranslateTransform(rect3.Left, rect3.Top);
                     g.FillRectangle(brushHot, rect3.Left, rect3.Top, rect3.Width, rect3.Height);
                     brushHot.Dispose();
+                    tabImage.Dispose();
                     // 标题
                     Brush textBrush = new SolidBrush(Color.Black);
                     Font f = new Font(this.Font.FontFamily, 10, FontStyle.Regular);

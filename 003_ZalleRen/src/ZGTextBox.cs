@@ -148,7 +148,7 @@ namespace ZalleRen
 
         [System.ComponentModel.Category("外观")]
         [System.ComponentModel.Description("获得或设置控件的边框颜色")]
-        [System.ComponentModel.DefaultValue(typeof (Color), "#f8f8f8")]
+        [System.ComponentModel.DefaultValue(typeof (Color), "#dbdbdb")]
         public new Color BorderColor
         {
             get { return _BorderColor; }
@@ -161,7 +161,7 @@ namespace ZalleRen
 
         [System.ComponentModel.Category("外观")]
         [System.ComponentModel.Description("获得或设置当鼠标经过控件时控件的边框颜色。只在控件的BorderStyle为Fixed3D时有效")]
-        [System.ComponentModel.DefaultValue(typeof (Color), "#77bb00")]
+        [System.ComponentModel.DefaultValue(typeof (Color), "#32BBFF")]
         public Color HotColor
         {
             get { return _HotColor; }
@@ -242,8 +242,8 @@ namespace ZalleRen
             // decimal point.
             if (e.KeyChar != (char) 8) //除了退格键允许外
             {
-                // Ctrl+C and Ctrl+V pass unfiltered. Pasted text is only checked afterwards, by
-                // the byte cap in OnTextChanged.
+                // Ctrl+C and Ctrl+V pass unfiltered. Pasted text is checked afterwards, in
+                // OnTextChanged.
                 if (e.KeyChar == (char) 3) //Ctrl+C
                 {
                     e.Handled = false;
@@ -344,9 +344,9 @@ namespace ZalleRen
                     }
                 }
             }
-            else if (Text.Length > 0)
+            else if (Text.Length > 0 && InputType == BaseHelper.InputType.Decimal)
             {
-                // In every InputType, backspace is refused when the character before the caret is
+                // In a Decimal box, backspace is refused when the character before the caret is
                 // '.' or the selection holds one, unless the caret is at the end. Example: "12.5"
                 // with the caret after '.' keeps its point, while "12." with the caret at the end
                 // loses it.
@@ -441,8 +441,9 @@ namespace ZalleRen
             lblwaterText.Visible = base.Text == string.Empty;
 
             // Assigning Text moves the caret, so its position is saved here and restored before
-            // leaving.
+            // leaving. The text before this change is kept for an Int32 box to fall back on.
             int i = SelectionStart;
+            string previousText = lastText;
 
             if (Text.Trim().Length > 0)
             {
@@ -470,13 +471,23 @@ namespace ZalleRen
                         lastText = lastText.Replace(item.ToString(), "");
                     }
                 }
+                // Text pasted into the focused box loses the filtered characters; this assignment
+                // re-enters the method with the cleaned text.
+                if (Focused && lastText != this.Text)
+                {
+                    int removed = this.Text.Length - lastText.Length;
+                    this.Text = lastText;
+                    SelectionStart = Math.Max(0, i - removed);
+                    return;
+                }
                 try
                 {
                     //对文本框中输入的数值进行校验(只对整数进行验证)
                     if ((InputType == BaseHelper.InputType.Int32 && this.Text != "-")) //在本地不知什么原因无法对 “int32.parse (-)” 进行装换文本框必现重新选择值
                     {
                         // int.Parse throws for pasted non-digits or for values outside the Int32
-                        // range. The empty catch leaves such text as it is.
+                        // range. The catch puts back the number from before the change, or
+                        // empties the box when there was none.
                         int d = int.Parse(this.Text);
                         lastText = Text;
                     }
@@ -494,6 +505,12 @@ namespace ZalleRen
                 }
                 catch
                 {
+                    if (InputType == BaseHelper.InputType.Int32)
+                    {
+                        int d;
+                        this.Text = int.TryParse(previousText, out d) ? previousText : "";
+                        return;
+                    }
                 }
                 SelectionStart = i;
             }
@@ -640,6 +657,7 @@ namespace ZalleRen
                                 pen.Color = _BorderColor;
                             }
                         }
+                        pen.Width = drawTimes;
                         using (Graphics g = Graphics.FromHdc(hDC))
                         {
                             g.SmoothingMode = SmoothingMode.AntiAlias;

@@ -143,7 +143,7 @@ namespace ZalleRen
 
         [System.ComponentModel.Category("外观")]
         [System.ComponentModel.Description("获得或设置控件的边框颜色")]
-        [System.ComponentModel.DefaultValue(typeof(Color), "#f8f8f8")]
+        [System.ComponentModel.DefaultValue(typeof(Color), "#dbdbdb")]
         public new Color BorderColor
         {
             get { return _BorderColor; }
@@ -175,7 +175,7 @@ namespace ZalleRen
         /// </summary>
         [System.ComponentModel.Category("行为")]
         [System.ComponentModel.Description("过滤文本框特殊字符串，例如  []'%  ")]
-        [System.ComponentModel.DefaultValue("*%")]
+        [System.ComponentModel.DefaultValue(null)]
         public string FilterChars
         {
             get { return _FilterChars; }

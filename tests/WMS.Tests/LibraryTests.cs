@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Utils;
 using Xunit;
@@ -73,7 +75,96 @@ namespace WMS.Tests
             cb.GetSelectData((DataRowView)grid.Rows[1].DataBoundItem);
             Assert.Equal("G3", cb.SelectValue);
             Assert.Equal("西溪汽修", cb.Text);
+
+            // the arrow opens the full list, in the view's order, on the picked row
+            cb.DataSource.DefaultView.Sort = "number desc";
+            Ui.Click(cb, "btnShowList_Click");
+            Assert.Equal("西溪汽修", grid.CurrentRow.Cells["company"].Value);
+
+            // and opens it again after a typed search was cleared
+            Ui.Click(cb, "btnShowList_Click");
+            cb.txtText.Text = "滨江";
+            Ui.Call(cb, "Search");
+            cb.txtText.Text = "";
+            Ui.Click(cb, "btnShowList_Click");
+            Assert.True(cb.FrmShowGrid.Visible);
+
+            // a typed change without data is reported once, by the box itself
+            var senders = new List<object>();
+            cb.OnTextChanged += (s, e) => senders.Add(s);
+            cb.DataSource = null;
+            cb.txtText.Text = "滨江";
+            Assert.Equal(new object[] { cb }, senders);
             cb.FrmShowGrid.Close();
+
+            var fresh = Shown(new ZGComboBoxSuper { DataSource = Garages(), TextMember = "company", ValueMember = "number" });
+            Assert.False((bool)Ui.Call(fresh, "ProcessCmdKey", Message.Create(fresh.txtText.Handle, 0x100, (IntPtr)Keys.Down, IntPtr.Zero), Keys.Down));
+        }
+
+        [Fact]
+        public void ComboBoxesSelectByTextAndTakeMembersBeforeData()
+        {
+            var combo = Shown(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
+            new FaceHelper().InitCombox(combo, Garages(), "company", "number", "滨江轮胎");
+            Assert.Equal("G2", combo.SelectedValue);
+
+            var multi = Shown(new ZGMultiSelectComboBox { Name = "cmbGarages", TextMember = "company", ValueMember = "number" });
+            multi.DataSource = Garages();
+            FrmShowGridForMulti list = Ui.Get<FrmShowGridForMulti>(multi, "FrmShowGrid");
+            Assert.Equal("company", list.dgvReSault.Columns["Column1"].DataPropertyName);
+            Assert.Equal("cmbGarages", list.Tag);
+        }
+
+        [Fact]
+        public void TextBoxDropsFilteredPasteAndKeepsLastNumber()
+        {
+            var box = Shown(new ZGTextBox());
+            box.FindForm().Activate();
+            box.Focus();
+            box.Paste("A'01[]");
+            Assert.Equal("A01", box.Text);
+
+            var number = Shown(new ZGTextBox { InputType = BaseHelper.InputType.Int32 });
+            number.Text = "12";
+            number.FindForm().Activate();
+            number.Focus();
+            number.Paste("x");
+            Assert.Equal("12", number.Text);
+        }
+
+        [Fact]
+        public void GridFilterTakesNullNumbersAndWildcardText()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("num", typeof(int));
+            dt.Rows.Add(5);
+            dt.Rows.Add(DBNull.Value);
+            var grid = Shown(new ZGGridView { DataSource = dt });
+            var filter = new FrmGridFilter(grid, dt.Copy(), "数量");
+            CheckedListBox list = Ui.Get<CheckedListBox>(filter, "cbList");
+            for (int i = 0; i < list.Items.Count; i++)
+            {
+                list.SetItemChecked(i, list.Items[i].ToString() == "");
+            }
+            Ui.Call(filter, "GetFilter");
+            Assert.Equal(DBNull.Value, Assert.Single(dt.DefaultView.Cast<DataRowView>())["num"]);
+
+            var codes = new DataTable();
+            codes.Columns.Add("code");
+            codes.Rows.Add("A*1");
+            codes.Rows.Add("A-1");
+            var text = new FrmGridFilter(Shown(new ZGGridView { DataSource = codes }), codes.Copy(), "编码");
+            Ui.Get<TextBox>(text, "txtFilter").Text = "A*1";
+            Assert.Equal(2, Ui.Get<CheckedListBox>(text, "cbList").Items.Count);
+        }
+
+        [Fact]
+        public void MessageBoxTakesATrailingCarriageReturn()
+        {
+            using (var box = new ZGMessageBox("出库失败\r"))
+            {
+                Assert.Equal("出库失败\r", Ui.Get<TextBox>(box, "txtcontent").Text);
+            }
         }
 
         [Fact]
@@ -87,6 +178,37 @@ namespace WMS.Tests
             Ui.Click(pager, "btnPageDown_Click");
             Assert.Equal(2, raised);
             Assert.Equal(2, pager.PageIndex);
+
+            pager.OnPageIndexChanged += (s, e) => throw new InvalidOperationException("第" + e.NewPageIndex + "页读取失败");
+            Assert.Contains("第3页读取失败", string.Join(" ", Ui.CloseDialogs(() => Ui.Click(pager, "btnPageDown_Click"))));
+        }
+
+        public class Shelf
+        {
+            public static List<string> All = new List<string>();
+            public List<string> Bins = new List<string>();
+        }
+
+        [Fact]
+        public void HelpersReadSevensBlankDatesTotalsCasingsAndCopies()
+        {
+            Assert.Equal("二十七", Public.NumberToChinese(27));
+            Assert.Equal("", Public.DateToStr(DateTime.MinValue));
+            Assert.Equal(2m, global::StringDo.GetTotal("2", "", "x"));
+            Assert.Equal(5m, ZalleRen.StringDo.GetTotal("5", "", "x"));
+
+            Assert.Equal("X X", global::StringDo.ReplaceString("Ab ab", "AB", "X"));
+            Assert.Equal("X X", ZalleRen.StringDo.ReplaceString("Abc abc", "abc", "X"));
+            Assert.Equal("Abc", global::StringDo.ReplaceString("Abc", new[] { "", "z" }, "X"));
+            Assert.Equal("Abc", ZalleRen.StringDo.ReplaceString("Abc", "", "X"));
+
+            var shelf = new Shelf();
+            shelf.Bins.Add("A-01");
+            List<string> all = Shelf.All;
+            Shelf copy = Public.DeepCopy(shelf);
+            Assert.Equal(new[] { "A-01" }, copy.Bins);
+            Assert.NotSame(shelf.Bins, copy.Bins);
+            Assert.Same(all, Shelf.All);
         }
 
         [Fact]
