@@ -306,12 +306,15 @@ namespace WMS
         }
 
         /// <summary>
-        /// Removing the cache entry means the next menu click builds a fresh instance of this page.
+        /// Removing the cache entry means the next menu click builds a fresh instance of this page;
+        /// the closed one is disposed.
         /// </summary>
         public void CloseMenu(Control control)
         {
             dicMenu.Remove(control.Name);
             pnlmain.Controls.Clear();
+            // Disposed once the click that closed it has finished.
+            BeginInvoke(new Action(control.Dispose));
             lbTitle.Text = "";
         }
 

@@ -134,7 +134,8 @@ namespace WMS
 
         /// <summary>
         /// Columns are moved in list order, so each named column ends at its index in the list.
-        /// Names that are not present are skipped, but they still use up an index.
+        /// Names that are not present are skipped, but they still use up an index; an index past
+        /// the last column puts the column last.
         /// </summary>
         public static void DataTableSetOrdinal(DataTable dt, string fieldNames)
         {
@@ -145,7 +146,7 @@ namespace WMS
                 {
                     if (dt.Columns.Contains(strArray[i]))
                     {
-                        dt.Columns[strArray[i]].SetOrdinal(i);
+                        dt.Columns[strArray[i]].SetOrdinal(Math.Min(i, dt.Columns.Count - 1));
                     }
                 }
             }

@@ -222,6 +222,11 @@ namespace WMS.Tests
                 Assert.Single(shown);
                 Assert.Contains("操作记录不支持批量查询", shown[0]);
             }
+            using (var form = new ChangeTyreSeasonForm { CustomValue1 = "DD0001", CustomValue2 = "" })
+            {
+                Ui.Click(form, "UserPasswordForm_Load");
+                Assert.Contains("请选择轮胎适用季节", string.Join(" ", Ui.CloseDialogs(() => Ui.Click(form, "btnConfirm_Click"))));
+            }
         }
 
         [Fact]

@@ -91,7 +91,14 @@ namespace WMS.Tests
                 Ui.Get<TextBox>(page, "txtOrderNo").Text = "CK000002";
                 Ui.Click(page, "btnQuery_Click");
                 Tick(page, "outNo", "CK000002");
-                Assert.Contains("请选择要打印单据类型！", Drive(() => Ui.Click(page, "btnPrint_Click"), f => Ui.Click(f, "btnPrint_Click")).Single());
+                DialogResult unticked = DialogResult.OK;
+                Assert.Contains("请选择要打印单据类型！", Drive(() => Ui.Click(page, "btnPrint_Click"), f =>
+                {
+                    Ui.Click(f, "btnPrint_Click");
+                    unticked = f.DialogResult;
+                    f.Close();
+                }).Single());
+                Assert.Equal(DialogResult.None, unticked);
                 Assert.False(File.Exists(pick) || File.Exists(delivery));
                 Ui.Click(page, "btnQuery_Click");
                 Assert.Equal("待打印", Row(page, "outNo", "CK000002").Cells["contactPhone"].Value);
@@ -173,6 +180,14 @@ namespace WMS.Tests
                 Assert.Contains("出库单号：LS000002", text);
                 Assert.Contains("配送司机：钱司机", text);
                 Assert.Contains("| 100902 |", text);
+            }
+            File.Delete(printer);
+            using (var unknown = new TempPrintForm { CustomValue1 = "LS999999" })
+            {
+                Ui.Click(unknown, "TempPrintForm_Load");
+                Assert.Contains("临时出库单不存在", Drive(() => Ui.Click(unknown, "btnPrint_Click")).Single());
+                Assert.Equal(DialogResult.None, unknown.DialogResult);
+                Assert.False(File.Exists(printer));
             }
         }
 

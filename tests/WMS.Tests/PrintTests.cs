@@ -64,10 +64,17 @@ namespace WMS.Tests
         {
             new IniHelper(Ini).Writue("打印设置", "默认打印机", "标签机2");
             string before = PrintOutState();
-            Assert.Equal("未查询到打印数据", ScanMessage("NO:999999"));
+            PrintUC page = Show(new PrintUC());
+            Label message = Ui.Get<Label>(page, "lblMsg");
+            Scan(page, "NO:999999", () => message.Text != "");
+            Assert.Equal("未查询到打印数据", message.Text);
+            Pump(1500);
 
+            // a newer message keeps its own two seconds
             new IniHelper(Ini).Writue("打印设置", "默认打印机", "");
-            Assert.Equal("请设置【轮胎标签】默认打印机", ScanMessage("100102"));
+            Scan(page, "100102", () => message.Text.StartsWith("请设置"));
+            Pump(800);
+            Assert.Equal("请设置【轮胎标签】默认打印机", message.Text);
 
             new IniHelper(Ini).Writue("打印设置", "默认打印机", "标签机2");
             string template = Path.Combine(Templates, "轮胎标签.mrt");
@@ -75,9 +82,17 @@ namespace WMS.Tests
             try
             {
                 Assert.Equal("不存在该报表模板！【轮胎标签.mrt】", ScanMessage("100102"));
+                Ui.Get<TextBox>(page, "txtCode").Text = "100102";
+                Ui.Click(page, "zgImageButtonSuper1_Click");
+                Assert.Equal("不存在该报表模板！【轮胎标签.mrt】", message.Text);
+
+                // an error while printing on the scan's own thread is shown too
+                File.WriteAllText(template, "datasource=其他\n{轮胎编号}\n");
+                Assert.Equal("报表数据源未注册：其他", ScanMessage("100102"));
             }
             finally
             {
+                File.Delete(template);
                 File.Move(template + ".bak", template);
             }
             Assert.Equal(before, PrintOutState());
@@ -163,6 +178,16 @@ namespace WMS.Tests
                 Thread.Sleep(10);
             }
             Assert.True(done());
+        }
+
+        private static void Pump(int milliseconds)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
         }
 
         /// <summary>Scans on a fresh PrintUC and returns the message it shows.</summary>

@@ -33,8 +33,8 @@ namespace WMS.Out
             // administrator name; everyone else can only print or preview.
             btnDesign拣货单.Visible = btnDesign出库配送单.Visible = SysData.User.userName == "管理员";
             CheckPrintName();
-            // This runs after CheckPrintName and overwrites the checkbox Enabled values it set, so
-            // in the end each checkbox reflects only whether its template file exists.
+            // This runs after CheckPrintName, so in the end each checkbox needs both its printer
+            // and its template file.
             CheckPrintPath();
 
         }
@@ -74,6 +74,9 @@ namespace WMS.Out
                     if (!Public.IsNullOrEmpty(nos[i]))
                     {
                         DataSet ds = GetOutData(nos[i]);
+                        // GetOutData has shown why; nothing is marked as printed.
+                        if (ds.Tables.Count == 0)
+                            return;
                         if (拣货单)
                         {
                             string f = $"{dir}/Report/拣货单.mrt";
@@ -101,8 +104,8 @@ namespace WMS.Out
                         await System.Threading.Tasks.Task.Delay(100);
                     }
                 }
-                // The status update is sent once, after the loop, with the full original list,
-                // including entries skipped as empty.
+                // The status update is sent once, after every order has printed, with the full
+                // original list, including entries skipped as empty.
                 Pars item = new Pars();
                 item.Add("user", SysData.User.userName);
                 item.Add("outNos", CustomValue1);
@@ -119,7 +122,8 @@ namespace WMS.Out
             }
             finally
             {
-                this.DialogResult = DialogResult.OK;
+                // Only a finished run closes the dialog; otherwise it stays open for another try.
+                this.Enabled = true;
             }
         }
 
@@ -156,11 +160,11 @@ namespace WMS.Out
         private void CheckPrintPath()
         {
             string mrtPath = $"{dir}/Report/拣货单.mrt";
-            cb拣货单.Enabled = FileHelper.IsExistFile(mrtPath);
-            lb1.Visible = !cb拣货单.Enabled;
+            cb拣货单.Enabled = FileHelper.IsExistFile(mrtPath) && !Public.IsNullOrEmpty(拣货单打印机);
+            lb1.Visible = !FileHelper.IsExistFile(mrtPath);
             mrtPath = $"{dir}/Report/出库配送单.mrt";
-            cb出库配送单.Enabled = FileHelper.IsExistFile(mrtPath);
-            lb2.Visible = !cb出库配送单.Enabled;
+            cb出库配送单.Enabled = FileHelper.IsExistFile(mrtPath) && !Public.IsNullOrEmpty(出库配送单打印机);
+            lb2.Visible = !FileHelper.IsExistFile(mrtPath);
         }
 
         private void btnDesign拣货单_Click(object sender, EventArgs e)
@@ -251,7 +255,8 @@ namespace WMS.Out
 
         /// <summary>
         /// Builds two tables for the templates: "出库明细", one row per tyre, and "出库单", a single
-        /// header row. When the request does not succeed an empty DataSet is returned.
+        /// header row. When the request does not succeed its message is shown and an empty DataSet
+        /// is returned.
         /// </summary>
         private DataSet GetOutData(string outNo)
         {
@@ -355,6 +360,10 @@ namespace WMS.Out
                 dr["轮胎条数"] = dt.Rows.Count;
                 dt2.Rows.Add(dr);
                 ds.Tables.Add(dt2);
+            }
+            else
+            {
+                ClientHelper.ShowError(result == null ? "明细查询失败" : result.Message);
             }
             return ds;
         }

@@ -323,6 +323,11 @@ namespace WMS.Out
                 lb5.Text = "作废数量:0";
             }
             dgvResult.DataSource = dt;
+            for (int i = 0; i < dgvResult.Rows.Count; i++)
+            {
+                dgvResult_CellEndEdit(dgvResult, new DataGridViewCellEventArgs(5, i));
+                dgvResult_CellEndEdit(dgvResult, new DataGridViewCellEventArgs(6, i));
+            }
             // The pager takes its page count from "total". A missing or non-numeric value falls
             // back to 0.
             zgPager1.RecordCount = ObjectDo.ObjectToInt(obj["total"], 0);
@@ -650,7 +655,7 @@ namespace WMS.Out
 
         private void dgvResult_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            // Nonzero exception or void counts are shown in red.
+            // Nonzero exception or void counts are shown in red, after each fill and each edit.
             if (e.ColumnIndex == 5 || e.ColumnIndex == 6)
             {
                 if (int.Parse(dgvResult.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString()) > 0)

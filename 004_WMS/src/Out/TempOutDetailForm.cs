@@ -176,6 +176,7 @@ namespace WMS.Out
         {
             TempPrintForm fromHelper = new TempPrintForm() { CustomValue1 = this.CustomValue1 };
             fromHelper.ShowDialog();
+            fromHelper.Dispose();
         }
     }
 }

@@ -60,6 +60,9 @@ namespace WMS.Out
                     {
                         //查询数据
                         DataSet dataSet = GetOutData(nos[i]);
+                        // GetOutData has shown why; the run stops before printing a blank slip.
+                        if (dataSet.Tables.Count == 0)
+                            return;
                         // 加载要打印的报表文件
                         string reportPath = dir + "/Report/临时出库单.mrt";
                         // The same StiReport is reloaded for every order number, so each slip
@@ -90,9 +93,8 @@ namespace WMS.Out
             }
             finally
             {
-                // DialogResult is set here as well, so the form closes after an error too, once
-                // the error dialog is dismissed.
-                DialogResult = DialogResult.OK;
+                // Only a finished run closes the form; after an error it is usable again.
+                this.Enabled = true;
             }
         }
 
@@ -157,7 +159,7 @@ namespace WMS.Out
         /// <summary>
         /// Queries the line items of one order for the current user and warehouse, adds readable
         /// label columns, and returns a DataSet with the detail table and a one-row summary table.
-        /// Returns an empty DataSet if the request fails.
+        /// Shows the message and returns an empty DataSet if the request fails.
         /// </summary>
         private DataSet GetOutData(string outNo)
         {
@@ -279,7 +281,7 @@ namespace WMS.Out
                 else
                 {
                     // No line items is treated as a failure: an empty DataSet is returned without
-                    // the summary table, so the caller still goes on to bind and print it.
+                    // the summary table.
                     ClientHelper.ShowMsg("明细查询失败");
                     return new DataSet();
                 }
@@ -314,6 +316,10 @@ namespace WMS.Out
 
                 sendDt.Rows.Add(newRow);
                 dataSet.Tables.Add(sendDt);
+            }
+            else
+            {
+                ClientHelper.ShowError(result == null ? "明细查询失败" : result.Message);
             }
             return dataSet;
         }

@@ -66,8 +66,8 @@ namespace WMS.inventory
         /// <param name="e"></param>
         private void btnConfirm_Click(object sender, EventArgs e)
         {
-            // Blocks the placeholder, so only season 1 or 2 can reach the server.
-            if (this.cmbSeason.SelectedValue.ToString() == "0")
+            // Blocks the placeholder and no selection, so only season 1 or 2 can reach the server.
+            if (ObjectDo.ObjectToInt(this.cmbSeason.SelectedValue, 0) == 0)
             {
                 ClientHelper.ShowMsg("请选择轮胎适用季节");
                 return;

@@ -69,9 +69,9 @@ namespace WMS.inventory
             if (txtGoodsCode.Text.Trim() != "")
             {
                 flag = false;
-                // Strips a case-insensitive "no." prefix pattern from a scanned code before
-                // sending it as idCode.
-                string goodsCode = System.Text.RegularExpressions.Regex.Replace(txtGoodsCode.Text.Trim(), "no.", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                // Strips a case-insensitive leading "no" plus one character (as in "NO:") from a
+                // scanned code before sending it as idCode.
+                string goodsCode = System.Text.RegularExpressions.Regex.Replace(txtGoodsCode.Text.Trim(), "^no.", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 pars.Add("idCode", goodsCode);
             }
             if (txtBinCode.Text.Trim() != "")

@@ -127,7 +127,9 @@ namespace WMS.print
                     Point sp = txtname.PointToScreen(new Point(-2, txtname.Height - 2));
                     selectGarageForm.Location = sp;
                     // If the picker is cancelled, the shop shown before the search stays selected.
-                    if (selectGarageForm.ShowDialog() == DialogResult.OK)
+                    DialogResult picked = selectGarageForm.ShowDialog();
+                    selectGarageForm.Dispose();
+                    if (picked == DialogResult.OK)
                     {
                         dtRow = selectGarageForm.dtRow;
                         lbgarageName.Text = selectGarageForm.dtRow["company"].ToString();
@@ -153,6 +155,7 @@ namespace WMS.print
                 lbphone.Text = lbaddress.Text = lbgarageName.Text = "";
                 lbgarageName.Tag = null;
                 dtRow = null;
+                ClientHelper.ShowError(hr == null ? "查询门店失败" : hr.Message);
             }
         }
 

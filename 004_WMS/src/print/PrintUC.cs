@@ -35,7 +35,8 @@ namespace WMS.print
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             //先执行基类ProcessCmdKey函数，这样如果基类已经处理了该消息，那就不会二次执行了。
-            base.ProcessCmdKey(ref msg, keyData);
+            if (base.ProcessCmdKey(ref msg, keyData))
+                return true;
 
             const int WM_KEYDOWN = 0x0100;
             const int WM_SYSKEYDOWN = 0x0104;
@@ -51,15 +52,23 @@ namespace WMS.print
                         if (ActiveControl == txtCode)
                         {
                             string no = txtCode.Text;
-                            // Trims the input, then removes "no" plus any one following character,
-                            // ignoring case, so "NO:12345" becomes "12345".
-                            no = System.Text.RegularExpressions.Regex.Replace(txtCode.Text.Trim(), "no.", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                            // Trims the input, then removes a leading "no" plus any one following
+                            // character, ignoring case, so "NO:12345" becomes "12345".
+                            no = System.Text.RegularExpressions.Regex.Replace(txtCode.Text.Trim(), "^no.", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                             // Print runs on a pool thread so the server call does not freeze the
                             // screen, which is why every control access inside it goes through
-                            // Invoke.
+                            // Invoke. A failure there is shown and focus comes back to the box.
                             Task.Factory.StartNew(() =>
                             {
-                                Print(no);
+                                try
+                                {
+                                    Print(no);
+                                }
+                                catch (Exception ex)
+                                {
+                                    SetLabel(ex.Message);
+                                    this.Invoke(new Action(() => txtCode.Focus()));
+                                }
                             });
                         }
                         // Enter is consumed whichever control has focus, so it never reaches that
@@ -223,10 +232,14 @@ namespace WMS.print
         {
 
             SetText(lblMsg, text);
-            // The message is cleared 2000 ms later.
+            // The message is cleared 2000 ms later, unless a newer message has replaced it.
             SetInterval(() =>
             {
-                SetText(lblMsg, "");
+                this.Invoke(new Action(() =>
+                {
+                    if (lblMsg.Text == text)
+                        lblMsg.Text = "";
+                }));
             }, 2000);
         }
 
@@ -240,7 +253,7 @@ namespace WMS.print
             timer.AutoReset = false;
             timer.Elapsed += (object sender, ElapsedEventArgs e) =>
             {
-
+                timer.Dispose();
                 action();
             };
             timer.Enabled = true;
@@ -294,6 +307,11 @@ namespace WMS.print
                 IniHelper helper = new IniHelper(dir + "/" + appname + ".ini");
                 string repPrinter = helper.ReadValue("打印设置", "默认打印机");
                 string file = Public.AppPath() + "/Report/" + repname + ".mrt";
+                if (!FileHelper.IsExistFile(file))
+                {
+                    SetLabel("不存在该报表模板！【" + repname + ".mrt】");
+                    return;
+                }
 
                 Stimulsoft.Report.StiReport sti = new Stimulsoft.Report.StiReport();
                 //加载报表
