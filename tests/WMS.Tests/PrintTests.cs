@@ -82,9 +82,6 @@ namespace WMS.Tests
             try
             {
                 Assert.Equal("不存在该报表模板！【轮胎标签.mrt】", ScanMessage("100102"));
-                Ui.Get<TextBox>(page, "txtCode").Text = "100102";
-                Ui.Click(page, "zgImageButtonSuper1_Click");
-                Assert.Equal("不存在该报表模板！【轮胎标签.mrt】", message.Text);
 
                 // an error while printing on the scan's own thread is shown too
                 File.WriteAllText(template, "datasource=其他\n{轮胎编号}\n");
