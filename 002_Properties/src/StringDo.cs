@@ -163,8 +163,7 @@ public class StringDo
         {
             // Every occurrence is replaced whatever its casing. Example: in "Ab ab", "AB" gives
             // "X X". Null text or an empty oldStr gives the text back unchanged.
-            int rst = text.IndexOf(oldStr, StringComparison.InvariantCultureIgnoreCase);
-            if (rst < 0 || oldStr.Length == 0)
+            if (oldStr.Length == 0)
             {
                 return text;
             }

@@ -157,8 +157,7 @@ namespace ZalleRen {
             try {
                 // Every copy is swapped whatever its casing. Replacing "abc" with "X" in "Abc abc"
                 // gives "X X".
-                int idx = text.IndexOf(oldStr, StringComparison.InvariantCultureIgnoreCase);
-                if (idx < 0 || oldStr.Length == 0) {
+                if (oldStr.Length == 0) {
                     return text;
                 }
 

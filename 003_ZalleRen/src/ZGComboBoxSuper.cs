@@ -168,7 +168,6 @@ namespace ZalleRen
                         this._SelectRow = rows[0];
                         this._SelectValue = this.SelectRow[this.ValueMember].ToString();
 
-                        this.txtText.TextChanged -= new EventHandler(txtText_TextChanged);
                         // InputText keeps the box text from before it is replaced by the matched
                         // text.
                         this.InputText = this.Text;
@@ -183,7 +182,6 @@ namespace ZalleRen
                         this._SelectText = "";
                         this._SelectRow = null;
                         this._SelectValue = "";
-                        this.txtText.TextChanged -= new EventHandler(txtText_TextChanged);
 
                         // 文本框置空
                         // 文本框送值
@@ -214,7 +212,6 @@ namespace ZalleRen
                         {
                             this._SelectText = "";
                             this._SelectRow = null;
-                            this.txtText.TextChanged -= new EventHandler(txtText_TextChanged);
 
                             // 文本框置空
                             // 文本框送值
@@ -230,7 +227,6 @@ namespace ZalleRen
                                 this._SelectRow = rows[0];
                                 this._SelectText = this.SelectRow[this.TextMember].ToString();
 
-                                this.txtText.TextChanged -= new EventHandler(txtText_TextChanged);
                                 InputText = Text;
                                 // 文本框送值
                                 this.Text = this._SelectText;
@@ -240,7 +236,6 @@ namespace ZalleRen
                             {
                                 this._SelectText = "";
                                 this._SelectRow = null;
-                                this.txtText.TextChanged -= new EventHandler(txtText_TextChanged);
 
                                 // 文本框置空
                                 // 文本框送值
