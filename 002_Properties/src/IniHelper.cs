@@ -1,5 +1,4 @@
-// Stands in for IniHelper of the in-house "Common" library (not in the first commit): reads and
-// writes a UTF-8 INI file ([section] / key=value) itself, with no Win32 profile calls.
+// Reads and writes a UTF-8 INI file ([section] / key=value) itself, with no Win32 profile calls.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,5 +1,4 @@
-// Stands in for Utils.AppConfig of the in-house helper library (not in the first commit): the
-// server addresses, read from the appSettings of the program's .config file.
+// The server addresses, read from the appSettings of the program's .config file.
 using System.Configuration;
 
 namespace Utils

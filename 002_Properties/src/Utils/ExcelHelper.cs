@@ -1,5 +1,4 @@
-// Stands in for Utils.ExcelHelper of the in-house helper library (not in the first commit): writes
-// a DataTable to an Excel 97-2003 .xls (NPOI HSSF) or to a CSV file.
+// Writes a DataTable to an Excel 97-2003 .xls (NPOI HSSF) or to a CSV file.
 using System;
 using System.Data;
 using System.IO;

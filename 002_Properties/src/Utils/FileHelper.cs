@@ -1,4 +1,3 @@
-// Stands in for Utils.FileHelper of the in-house helper library (not in the first commit).
 using System.IO;
 
 namespace Utils

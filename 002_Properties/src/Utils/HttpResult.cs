@@ -1,5 +1,4 @@
-// Stands in for Utils.HttpResult of the in-house helper library (not in the first commit): the
-// server's reply {"success":bool,"message":string,"info":<json>}.
+// The server's reply {"success":bool,"message":string,"info":<json>}.
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
 

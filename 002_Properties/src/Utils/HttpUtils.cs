@@ -1,5 +1,5 @@
-// Stands in for Utils.HttpUtils of the in-house helper library (not in the first commit): GET and
-// form POST to the warehouse server, whose reply {"success","message","info"} becomes an HttpResult.
+// GET and form POST to the warehouse server, whose reply {"success","message","info"} becomes an
+// HttpResult.
 using System;
 using System.Globalization;
 using System.IO;

@@ -1,5 +1,4 @@
-// Stands in for Utils.JsonHelper of the in-house helper library (not in the first commit): JSON
-// to DataTable / Dictionary / model and back, through Newtonsoft.Json.
+// JSON to DataTable / Dictionary / model and back, through Newtonsoft.Json.
 using System;
 using System.Collections.Generic;
 using System.Data;

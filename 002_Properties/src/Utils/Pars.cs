@@ -1,5 +1,4 @@
-// Stands in for Utils.Pars of the in-house helper library (not in the first commit): the request
-// parameters that pages collect and send through HttpUtils.
+// The request parameters that pages collect and send through HttpUtils.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
