@@ -1,5 +1,4 @@
-// Stands in for the namespace-level ZalleRen.ButtonType of the ZalleRen control library (not in the
-// first commit): the picture kinds of ZGImageButtonSuper, also set by the WMS designers.
+// The picture kinds of ZGImageButtonSuper, also set by the WMS designers.
 namespace ZalleRen
 {
     /// <summary>

@@ -1,5 +1,4 @@
-// Stands in for ZalleRen.FrmCustomCondition of the ZalleRen control library (not in the first
-// commit): the 自定义 dialog of FrmGridFilter. The user picks an operator and a value for one column;
+// The 自定义 dialog of FrmGridFilter. The user picks an operator and a value for one column;
 // GetFilterStr turns them into a DataView RowFilter expression.
 using System;
 using System.Drawing;

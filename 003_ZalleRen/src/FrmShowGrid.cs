@@ -1,7 +1,6 @@
-// Stands in for ZalleRen.FrmShowGrid of the ZalleRen control library (not in the first commit): the
-// drop-down result list of ZGComboBoxSuper. The combo box filters its data, hands the rows over in
-// dtMain, adds the columns and shows the form under itself; Enter or a click on a row picks that row
-// through RootUc.GetSelectData.
+// The drop-down result list of ZGComboBoxSuper. The combo box filters its data, hands the rows over
+// in dtMain, adds the columns and shows the form under itself; Enter or a click on a row picks that
+// row through RootUc.GetSelectData.
 using System;
 using System.Data;
 using System.Drawing;

@@ -1,5 +1,4 @@
-// Stands in for ZalleRen.FrmShowGridForMulti of the ZalleRen control library (not in the first
-// commit): the tick list of ZGMultiSelectComboBox. Column1 shows the text, Column2 holds the value and
+// The tick list of ZGMultiSelectComboBox. Column1 shows the text, Column2 holds the value and
 // ColumnCheck is bound to the "ColCheck" column that the combo box adds to its table. Every tick
 // rebuilds the combo box's text; 默认 ticks the combo box's DefaultValueArray, 确定 closes the list.
 using System;

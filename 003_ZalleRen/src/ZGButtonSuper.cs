@@ -1,4 +1,3 @@
-//using BaseHelper;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-// Stands in for ZalleRen.ZGCheckBox of the ZalleRen control library (not in the first commit).
 using System.Windows.Forms;
 
 namespace ZalleRen

@@ -1,5 +1,4 @@
-// Stands in for ZalleRen.ZGComboBox of the ZalleRen control library (not in the first commit): a
-// ComboBox that draws a one-pixel border in BorderColor.
+// A ComboBox that draws a one-pixel border in BorderColor.
 using System.Drawing;
 using System.Windows.Forms;
 

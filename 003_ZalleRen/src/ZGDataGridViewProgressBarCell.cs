@@ -1,6 +1,5 @@
-// Stands in for the ZGDataGridViewProgressBarCell of the ZalleRen control library (not in the first
-// commit): the cell of ZGDataGridViewProgressBarColumn, painting its value as a progress bar between
-// Mimimum and Maximum.
+// The cell of ZGDataGridViewProgressBarColumn, painting its value as a progress bar between Mimimum
+// and Maximum.
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,6 +1,5 @@
-// Stands in for the check box header cell of the ZalleRen control library (not in the first commit):
-// the header of ZGDataGridViewCheckBoxColumn draws a check box and raises OnCheckBoxClicked with the
-// new state when it is clicked.
+// The header of ZGDataGridViewCheckBoxColumn draws a check box and raises OnCheckBoxClicked with
+// the new state when it is clicked.
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,5 +1,4 @@
-// Stands in for ZalleRen.ZGDatePicker of the ZalleRen control library (not in the first commit): a
-// DateTimePicker that draws a one-pixel border in BorderColor.
+// A DateTimePicker that draws a one-pixel border in BorderColor.
 using System.Drawing;
 using System.Windows.Forms;
 

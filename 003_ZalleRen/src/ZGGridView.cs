@@ -1,5 +1,4 @@
-// Stands in for ZalleRen.ZGGridView of the ZalleRen control library (not in the first commit): a
-// DataGridView whose bound rows can be filtered with a DataView RowFilter expression.
+// A DataGridView whose bound rows can be filtered with a DataView RowFilter expression.
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;

@@ -1,5 +1,4 @@
-// Stands in for ZalleRen.ZGImage of the ZalleRen control library (not in the first commit): a
-// PictureBox used as an image button.
+// A PictureBox used as an image button.
 using System.Windows.Forms;
 
 namespace ZalleRen

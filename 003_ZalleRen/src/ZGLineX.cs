@@ -1,5 +1,4 @@
-// Stands in for ZalleRen.ZGLineX of the ZalleRen control library (not in the first commit): a
-// horizontal line LineWidth pixels thick along the top of the control.
+// A horizontal line LineWidth pixels thick along the top of the control.
 using System.Drawing;
 using System.Windows.Forms;
 

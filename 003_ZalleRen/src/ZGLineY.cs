@@ -1,5 +1,4 @@
-// Stands in for ZalleRen.ZGLineY of the ZalleRen control library (not in the first commit): a
-// vertical line LineWidth pixels thick along the left side of the control.
+// A vertical line LineWidth pixels thick along the left side of the control.
 using System.Drawing;
 
 namespace ZalleRen

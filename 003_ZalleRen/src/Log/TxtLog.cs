@@ -1,5 +1,4 @@
-// Stands in for ZalleRen.Log of the ZalleRen control library (not in the first commit): appends one
-// line per call to Log/yyyy-MM-dd.txt under the application folder.
+// Appends one line per call to Log/yyyy-MM-dd.txt under the application folder.
 using System;
 using System.IO;
 using System.Text;

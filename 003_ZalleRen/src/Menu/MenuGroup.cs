@@ -1,6 +1,5 @@
-// Stands in for ZalleRen.Menu of the ZalleRen control library (not in the first commit): one
-// collapsible group of the main window's side menu. Clicking the header toggles Expand and raises
-// GroupClicked; clicking an item raises ItemClicked with the item's id.
+// One collapsible group of the main window's side menu. Clicking the header toggles Expand and
+// raises GroupClicked; clicking an item raises ItemClicked with the item's id.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,6 +1,5 @@
-// Stands in for the generated resource class of the ZalleRen control library (Properties/Resources.resx
-// and its images are not in the first commit). Every name maps to an entry of Resources.resx; all of
-// them point at one blank placeholder image until the real pictures are back.
+// The generated resource class of Properties/Resources.resx. Every name maps to an entry of
+// Resources.resx; all of them point at one blank placeholder image.
 namespace ZalleRen.Properties
 {
     /// <summary>
