@@ -180,7 +180,7 @@ namespace ZalleRen
             this.Name = "FrmGridFilter";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "FrmGridFilter";
-            this.Load += new System.EventHandler(this.FrmFilterGrid_Load);
+            this.Load += new System.EventHandler(this.FrmGridFilter_Load);
             this.zgPanel1.ResumeLayout(false);
             this.zgPanel1.PerformLayout();
             this.zgPanel2.ResumeLayout(false);

@@ -300,7 +300,7 @@ namespace ZalleRen
             }
         }
 
-        private void FrmFilterGrid_Load(object sender, EventArgs e)
+        private void FrmGridFilter_Load(object sender, EventArgs e)
         {
             // Centres the title over the full form width once its auto-size width is known.
             lblTitle.Location = new Point((this.Width - lblTitle.Width) / 2, lblTitle.Location.Y);
