@@ -413,7 +413,7 @@ namespace ZalleRen
                 }
                 else
                 {
-                    PageIndex = Convert.ToInt32(go);
+                    PageIndex = go;
                     RaisePostBackEvent(PageIndex);
                 }
             }
@@ -424,10 +424,10 @@ namespace ZalleRen
             base.OnPaint(e);
             // Draws the side borders over the normal painting, each side 0 or 1 pixel wide.
             ControlPaint.DrawBorder(e.Graphics, ClientRectangle, BorderColor,
-                            (int)BorderLeft == 0 ? 0 : 1, ButtonBorderStyle.Solid,
-                            BorderColor, (int)BorderTop == 0 ? 0 : 1, ButtonBorderStyle.Solid,
-                            BorderColor, (int)BorderRight == 0 ? 0 : 1, ButtonBorderStyle.Solid,
-                            BorderColor, (int)BorderBottom == 0 ? 0 : 1, ButtonBorderStyle.Solid);
+                            BorderLeft == BaseHelper.BorderColor.None ? 0 : 1, ButtonBorderStyle.Solid,
+                            BorderColor, BorderTop == BaseHelper.BorderColor.None ? 0 : 1, ButtonBorderStyle.Solid,
+                            BorderColor, BorderRight == BaseHelper.BorderColor.None ? 0 : 1, ButtonBorderStyle.Solid,
+                            BorderColor, BorderBottom == BaseHelper.BorderColor.None ? 0 : 1, ButtonBorderStyle.Solid);
         }
 
         private void txtPageSize_SelectedIndexChanged(object sender, EventArgs e)

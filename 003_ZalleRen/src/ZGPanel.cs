@@ -74,10 +74,10 @@ namespace ZalleRen
             // With BorderWidth 0 and BorderLeft 2, only a 2-pixel left edge is drawn. With
             // BorderWidth 3, every side is 3 pixels whatever the side values are.
             ControlPaint.DrawBorder(e.Graphics, ClientRectangle, BorderColor,
-                            (int)BorderWidth > 0 ? (int)BorderWidth : (int)BorderLeft > 0 ? (int)BorderLeft : 0, ButtonBorderStyle.Solid,
-                            BorderColor, (int)BorderWidth > 0 ? (int)BorderWidth : (int)BorderTop > 0 ? (int)BorderTop : 0, ButtonBorderStyle.Solid,
-                            BorderColor, (int)BorderWidth > 0 ? (int)BorderWidth : (int)BorderRight > 0 ? (int)BorderRight : 0, ButtonBorderStyle.Solid,
-                            BorderColor, (int)BorderWidth > 0 ? (int)BorderWidth : (int)BorderBottom > 0 ? (int)BorderBottom : 0, ButtonBorderStyle.Solid);
+                            BorderWidth > 0 ? BorderWidth : BorderLeft > 0 ? BorderLeft : 0, ButtonBorderStyle.Solid,
+                            BorderColor, BorderWidth > 0 ? BorderWidth : BorderTop > 0 ? BorderTop : 0, ButtonBorderStyle.Solid,
+                            BorderColor, BorderWidth > 0 ? BorderWidth : BorderRight > 0 ? BorderRight : 0, ButtonBorderStyle.Solid,
+                            BorderColor, BorderWidth > 0 ? BorderWidth : BorderBottom > 0 ? BorderBottom : 0, ButtonBorderStyle.Solid);
         }
 
 
@@ -139,7 +139,7 @@ namespace ZalleRen
                     }
                     else if (ctl is ComboBox)
                     {
-                        ComboBox combobox = (ComboBox)(ctl as ComboBox);
+                        ComboBox combobox = ctl as ComboBox;
                         if (combobox.DropDownStyle == ComboBoxStyle.DropDown)
                         {
                             combobox.Text = "";
@@ -253,7 +253,7 @@ namespace ZalleRen
                 }
                 else if (ctl is ComboBox)
                 {
-                    ComboBox combobox = (ComboBox)(ctl as ComboBox);
+                    ComboBox combobox = ctl as ComboBox;
                     if (combobox.DropDownStyle == ComboBoxStyle.DropDown)
                     {
                         combobox.Text = "";
