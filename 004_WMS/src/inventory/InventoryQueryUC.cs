@@ -60,15 +60,14 @@ namespace WMS.inventory
             Pars pars = new Pars();
             pars.Add("warehouseId", SysData.User.warehouseId);
             pars.Add("isOut", 1);
-            bool flag = true;
+            bool filterByTime = true;
             // The date part comes from the date picker and the time part from the separate time
-            // picker, e.g. "2021-09-16" + " 23:59:00". The variable names are crossed: endtime
-            // holds the start value and starttime the end value.
-            string endtime = dateStart.Value.ToString("yyyy-MM-dd") + startTimePicker.Value.ToString(" HH:mm:ss");
-            string starttime = dateEnd.Value.ToString("yyyy-MM-dd") + endTimePicker.Value.ToString(" HH:mm:ss");
+            // picker, e.g. "2021-09-16" + " 23:59:00".
+            string startTime = dateStart.Value.ToString("yyyy-MM-dd") + startTimePicker.Value.ToString(" HH:mm:ss");
+            string endTime = dateEnd.Value.ToString("yyyy-MM-dd") + endTimePicker.Value.ToString(" HH:mm:ss");
             if (txtGoodsCode.Text.Trim() != "")
             {
-                flag = false;
+                filterByTime = false;
                 // Strips a case-insensitive leading "no" plus one character (as in "NO:") from a
                 // scanned code before sending it as idCode.
                 string goodsCode = System.Text.RegularExpressions.Regex.Replace(txtGoodsCode.Text.Trim(), "^no.", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
@@ -76,20 +75,20 @@ namespace WMS.inventory
             }
             if (txtBinCode.Text.Trim() != "")
             {
-                flag = false;
+                filterByTime = false;
                 pars.Add("location", txtBinCode.Text.Trim());
             }
             // Time range filters apply only when neither goods code nor bin code is entered, so a
             // lookup by code finds the tyre whatever its intake time.
-            if (flag)
+            if (filterByTime)
             {
                 if (dateStart.Checked)
                 {
-                    pars.Add("unLoadTimeStart", Public.DateTimeToTimeStamp(Convert.ToDateTime(endtime)));
+                    pars.Add("unLoadTimeStart", Public.DateTimeToTimeStamp(Convert.ToDateTime(startTime)));
                 }
                 if (dateEnd.Checked)
                 {
-                    pars.Add("unLoadTimeEnd", Public.DateTimeToTimeStamp(Convert.ToDateTime(starttime)));
+                    pars.Add("unLoadTimeEnd", Public.DateTimeToTimeStamp(Convert.ToDateTime(endTime)));
                 }
             }
             if ((cmbWarehouseRegion.SelectedValue != null) && (ObjectDo.ObjectToInt(cmbWarehouseRegion.SelectedValue) >= 0))
@@ -354,31 +353,31 @@ namespace WMS.inventory
             Pars pars = new Pars();
             pars.Add("warehouseId", SysData.User.warehouseId);
             pars.Add("isOut", 1);
-            bool flag = true;
-            string endtime = dateStart.Value.ToString("yyyy-MM-dd") + startTimePicker.Value.ToString(" HH:mm:ss");
-            string starttime = dateEnd.Value.ToString("yyyy-MM-dd") + endTimePicker.Value.ToString(" HH:mm:ss");
+            bool filterByTime = true;
+            string startTime = dateStart.Value.ToString("yyyy-MM-dd") + startTimePicker.Value.ToString(" HH:mm:ss");
+            string endTime = dateEnd.Value.ToString("yyyy-MM-dd") + endTimePicker.Value.ToString(" HH:mm:ss");
             if (txtGoodsCode.Text.Trim() != "")
             {
-                flag = false;
+                filterByTime = false;
                 string goodsCode = System.Text.RegularExpressions.Regex.Replace(txtGoodsCode.Text.Trim(), "no.", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 pars.Add("idCode", goodsCode);
             }
             if (txtBinCode.Text.Trim() != "")
             {
-                flag = false;
+                filterByTime = false;
                 pars.Add("location", txtBinCode.Text.Trim());
             }
 
-            if (flag)
+            if (filterByTime)
             {
                 if (dateStart.Checked)
                 {
-                    pars.Add("unLoadTimeStart", Public.DateTimeToTimeStamp(Convert.ToDateTime(endtime)));
+                    pars.Add("unLoadTimeStart", Public.DateTimeToTimeStamp(Convert.ToDateTime(startTime)));
                 }
                 if (dateEnd.Checked)
                 {
                   
-                    pars.Add("unLoadTimeEnd", Public.DateTimeToTimeStamp(Convert.ToDateTime(starttime)));
+                    pars.Add("unLoadTimeEnd", Public.DateTimeToTimeStamp(Convert.ToDateTime(endTime)));
                 }
             }
             if ((cmbWarehouseRegion.SelectedValue != null) && (ObjectDo.ObjectToInt(cmbWarehouseRegion.SelectedValue) >= 0))
