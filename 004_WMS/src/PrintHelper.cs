@@ -13,21 +13,20 @@ namespace WMS
         /// The localization and license files are loaded on every call, even when there is nothing
         /// to print.
         /// </summary>
-        public void Print(DataSet ds, string GetReportName)
+        public void Print(DataSet ds, string reportName)
         {
             StiOptions.Localization.Load(Public.AppPath() + "/Localization/zh-CHS.xml");
             StiLicense.LoadFromFile(Public.AppPath() + "/Localization/license.key");
             if (Public.HasMoreRow(ds))
             {
                 IniHelper helper = new IniHelper(this.dir + "/" + this.appname + ".ini");
-                string str = GetReportName;
                 // The printer name comes from the ini file. Setting ShowDialog to false sends the
                 // report straight to that printer with no prompt.
-                string str2 = helper.ReadValue("打印设置", "默认打印机");
-                string file = Public.AppPath() + "/Report/" + str + ".mrt";
+                string printerName = helper.ReadValue("打印设置", "默认打印机");
+                string file = Public.AppPath() + "/Report/" + reportName + ".mrt";
                 StiReport report = new StiReport();
                 report.Load(file);
-                report.PrinterSettings.PrinterName = str2;
+                report.PrinterSettings.PrinterName = printerName;
                 report.PrinterSettings.ShowDialog = false;
                 report.RegData(ds);
                 // The report must be compiled after RegData so that the compiled report uses the
