@@ -224,7 +224,7 @@ namespace WMS.Tests
             }
             using (var form = new ChangeTyreSeasonForm { CustomValue1 = "DD0001", CustomValue2 = "" })
             {
-                Ui.Click(form, "UserPasswordForm_Load");
+                Ui.Click(form, "ChangeTyreSeasonForm_Load");
                 Assert.Contains("请选择轮胎适用季节", string.Join(" ", Ui.CloseDialogs(() => Ui.Click(form, "btnConfirm_Click"))));
             }
         }

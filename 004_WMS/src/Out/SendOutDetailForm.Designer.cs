@@ -450,7 +450,7 @@ namespace WMS.Out
             this.Name = "SendOutDetailForm";
             this.Text = "出库单明细";
             this.Title = "出库单明细";
-            this.Load += new System.EventHandler(this.PickupOrderDetailForm_Load);
+            this.Load += new System.EventHandler(this.SendOutDetailForm_Load);
             this.Controls.SetChildIndex(this.zgPanel3, 0);
             this.Controls.SetChildIndex(this.panelQuery, 0);
             this.Controls.SetChildIndex(this.zgPanel7, 0);

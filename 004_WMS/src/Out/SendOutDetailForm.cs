@@ -24,7 +24,7 @@ namespace WMS.Out
             DialogResult = DialogResult.Cancel;
         }
 
-        private void PickupOrderDetailForm_Load(object sender, EventArgs e)
+        private void SendOutDetailForm_Load(object sender, EventArgs e)
         {
             Title = CustomDataRow["outNo"].ToString() + "出库单明细";
             // The title is centred again after its text changes, because its width depends on the

@@ -24,7 +24,7 @@ namespace WMS.Out
             this.DialogResult = DialogResult.Cancel;
         }
 
-        private void PickupOrderDetailForm_Load(object sender, EventArgs e)
+        private void TempOutDetailForm_Load(object sender, EventArgs e)
         {
             this.Title = CustomValue1 + "临时出库单明细";
             // The title is re-centred after its text changes, because the label width depends on

@@ -128,8 +128,8 @@ namespace WMS.inventory
             this.Name = "ChangeTyreSeasonForm";
             this.Text = "适用季节调整";
             this.Title = "适用季节调整";
-            this.Load += new System.EventHandler(this.UserPasswordForm_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.UserPasswordForm_KeyDown);
+            this.Load += new System.EventHandler(this.ChangeTyreSeasonForm_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTyreSeasonForm_KeyDown);
             this.Controls.SetChildIndex(this.zgPanel3, 0);
             this.Controls.SetChildIndex(this.label8, 0);
             this.Controls.SetChildIndex(this.cmbSeason, 0);

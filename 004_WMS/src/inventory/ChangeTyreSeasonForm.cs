@@ -43,7 +43,7 @@ namespace WMS.inventory
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void UserPasswordForm_Load(object sender, EventArgs e)
+        private void ChangeTyreSeasonForm_Load(object sender, EventArgs e)
         {
             // With one order number, preselect that order's current season from CustomValue2; with
             // several comma-separated orders, start on the "0" placeholder so the operator must
@@ -110,7 +110,7 @@ namespace WMS.inventory
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void UserPasswordForm_KeyDown(object sender, KeyEventArgs e)
+        private void ChangeTyreSeasonForm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
