@@ -167,7 +167,7 @@ namespace WMS.Tests
                     if (f is TempOutDetailForm)
                     {
                         detail = f.Text + " " + Ui.Get<Label>(f, "lbOutTime").Text + " " + string.Join(",", Column(f, "idCode"));
-                        Ui.Click(f, "btnNew_Click");
+                        Ui.Click(f, "btnPrint_Click");
                         f.Close();
                     }
                     else

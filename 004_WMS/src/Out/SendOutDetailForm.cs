@@ -132,7 +132,7 @@ namespace WMS.Out
             }
         }
 
-        private void btnNew_Click(object sender, EventArgs e)
+        private void btnPrint_Click(object sender, EventArgs e)
         {
             PrintForm frm = new PrintForm();
             frm.CustomValue1 = CustomValue1;

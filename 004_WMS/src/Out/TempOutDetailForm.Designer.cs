@@ -26,7 +26,7 @@ namespace WMS.Out
             this.btnExcel = new ZalleRen.ZGImageButtonSuper();
             this.label1 = new System.Windows.Forms.Label();
             this.zgPanel6 = new ZalleRen.ZGPanel();
-            this.btnNew = new ZalleRen.ZGImageButtonSuper();
+            this.btnPrint = new ZalleRen.ZGImageButtonSuper();
             this.label10 = new System.Windows.Forms.Label();
             this.panelQuery = new ZalleRen.ZGPanel();
             this.lbRemark = new System.Windows.Forms.Label();
@@ -55,7 +55,7 @@ namespace WMS.Out
             this.zgPanel5.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnExcel)).BeginInit();
             this.zgPanel6.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.btnNew)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnPrint)).BeginInit();
             this.panelQuery.SuspendLayout();
             this.zgPanel7.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvResult)).BeginInit();
@@ -155,7 +155,7 @@ namespace WMS.Out
             // zgPanel6
             // 
             this.zgPanel6.BorderColor = System.Drawing.Color.FromArgb(50, 187, 255);
-            this.zgPanel6.Controls.Add(this.btnNew);
+            this.zgPanel6.Controls.Add(this.btnPrint);
             this.zgPanel6.Controls.Add(this.label10);
             this.zgPanel6.Dock = System.Windows.Forms.DockStyle.Left;
             this.zgPanel6.Location = new System.Drawing.Point(0, 0);
@@ -163,19 +163,19 @@ namespace WMS.Out
             this.zgPanel6.Size = new System.Drawing.Size(80, 80);
             this.zgPanel6.TabIndex = 8;
             // 
-            // btnNew
+            // btnPrint
             // 
-            this.btnNew.ButtonType = ZalleRen.ButtonType.Print;
-            this.btnNew.ConfirmText = null;
-            this.btnNew.Image = ((System.Drawing.Image)(resources.GetObject("btnNew.Image")));
-            this.btnNew.Location = new System.Drawing.Point(13, 3);
-            this.btnNew.MaximumSize = new System.Drawing.Size(55, 55);
-            this.btnNew.MinimumSize = new System.Drawing.Size(55, 55);
-            this.btnNew.Name = "btnNew";
-            this.btnNew.Size = new System.Drawing.Size(55, 55);
-            this.btnNew.TabIndex = 4;
-            this.btnNew.TabStop = false;
-            this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
+            this.btnPrint.ButtonType = ZalleRen.ButtonType.Print;
+            this.btnPrint.ConfirmText = null;
+            this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
+            this.btnPrint.Location = new System.Drawing.Point(13, 3);
+            this.btnPrint.MaximumSize = new System.Drawing.Size(55, 55);
+            this.btnPrint.MinimumSize = new System.Drawing.Size(55, 55);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(55, 55);
+            this.btnPrint.TabIndex = 4;
+            this.btnPrint.TabStop = false;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // label10
             // 
@@ -406,7 +406,7 @@ namespace WMS.Out
             ((System.ComponentModel.ISupportInitialize)(this.btnExcel)).EndInit();
             this.zgPanel6.ResumeLayout(false);
             this.zgPanel6.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.btnNew)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnPrint)).EndInit();
             this.panelQuery.ResumeLayout(false);
             this.panelQuery.PerformLayout();
             this.zgPanel7.ResumeLayout(false);
@@ -424,7 +424,7 @@ namespace WMS.Out
         private ZalleRen.ZGImageButtonSuper btnExcel;
         private System.Windows.Forms.Label label1;
         private ZalleRen.ZGPanel zgPanel6;
-        private ZalleRen.ZGImageButtonSuper btnNew;
+        private ZalleRen.ZGImageButtonSuper btnPrint;
         private System.Windows.Forms.Label label10;
         private ZalleRen.ZGPanel panelQuery;
         private ZalleRen.ZGPanel zgPanel7;

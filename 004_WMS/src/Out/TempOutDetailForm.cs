@@ -172,7 +172,7 @@ namespace WMS.Out
             }
         }
 
-        private void btnNew_Click(object sender, EventArgs e)
+        private void btnPrint_Click(object sender, EventArgs e)
         {
             TempPrintForm fromHelper = new TempPrintForm() { CustomValue1 = this.CustomValue1 };
             fromHelper.ShowDialog();

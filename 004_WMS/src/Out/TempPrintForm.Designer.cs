@@ -31,10 +31,10 @@ namespace WMS.Out
         private void InitializeComponent()
         {
             this.btnPrint = new Sunny.UI.UISymbolButton();
-            this.btn出库配送单打印机 = new Sunny.UI.UISymbolButton();
+            this.btn临时出库单打印机 = new Sunny.UI.UISymbolButton();
             this.lb2 = new Sunny.UI.UILabel();
             this.btnDesign = new Sunny.UI.UISymbolButton();
-            this.btnView出库配送单 = new Sunny.UI.UISymbolButton();
+            this.btnView临时出库单 = new Sunny.UI.UISymbolButton();
             this.lbmsg = new Sunny.UI.UILabel();
             ((System.ComponentModel.ISupportInitialize)(this.picMin)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picClose)).BeginInit();
@@ -65,28 +65,28 @@ namespace WMS.Out
             this.btnPrint.Text = "打印";
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
-            // btn出库配送单打印机
+            // btn临时出库单打印机
             // 
-            this.btn出库配送单打印机.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btn出库配送单打印机.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(140)))), ((int)(((byte)(140)))), ((int)(((byte)(140)))));
-            this.btn出库配送单打印机.FillHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(158)))), ((int)(((byte)(160)))), ((int)(((byte)(165)))));
-            this.btn出库配送单打印机.FillPressColor = System.Drawing.Color.FromArgb(((int)(((byte)(121)))), ((int)(((byte)(123)))), ((int)(((byte)(129)))));
-            this.btn出库配送单打印机.FillSelectedColor = System.Drawing.Color.FromArgb(((int)(((byte)(121)))), ((int)(((byte)(123)))), ((int)(((byte)(129)))));
-            this.btn出库配送单打印机.Font = new System.Drawing.Font("微软雅黑", 12F);
-            this.btn出库配送单打印机.Location = new System.Drawing.Point(61, 99);
-            this.btn出库配送单打印机.MinimumSize = new System.Drawing.Size(1, 1);
-            this.btn出库配送单打印机.Name = "btn出库配送单打印机";
-            this.btn出库配送单打印机.RectColor = System.Drawing.Color.FromArgb(((int)(((byte)(140)))), ((int)(((byte)(140)))), ((int)(((byte)(140)))));
-            this.btn出库配送单打印机.RectHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(158)))), ((int)(((byte)(160)))), ((int)(((byte)(165)))));
-            this.btn出库配送单打印机.RectPressColor = System.Drawing.Color.FromArgb(((int)(((byte)(121)))), ((int)(((byte)(123)))), ((int)(((byte)(129)))));
-            this.btn出库配送单打印机.RectSelectedColor = System.Drawing.Color.FromArgb(((int)(((byte)(121)))), ((int)(((byte)(123)))), ((int)(((byte)(129)))));
-            this.btn出库配送单打印机.Size = new System.Drawing.Size(225, 40);
-            this.btn出库配送单打印机.Style = Sunny.UI.UIStyle.Gray;
-            this.btn出库配送单打印机.Symbol = 61641;
-            this.btn出库配送单打印机.SymbolSize = 20;
-            this.btn出库配送单打印机.TabIndex = 29;
-            this.btn出库配送单打印机.Text = "设置打印机";
-            this.btn出库配送单打印机.Click += new System.EventHandler(this.btn出库配送单打印机_Click);
+            this.btn临时出库单打印机.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btn临时出库单打印机.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(140)))), ((int)(((byte)(140)))), ((int)(((byte)(140)))));
+            this.btn临时出库单打印机.FillHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(158)))), ((int)(((byte)(160)))), ((int)(((byte)(165)))));
+            this.btn临时出库单打印机.FillPressColor = System.Drawing.Color.FromArgb(((int)(((byte)(121)))), ((int)(((byte)(123)))), ((int)(((byte)(129)))));
+            this.btn临时出库单打印机.FillSelectedColor = System.Drawing.Color.FromArgb(((int)(((byte)(121)))), ((int)(((byte)(123)))), ((int)(((byte)(129)))));
+            this.btn临时出库单打印机.Font = new System.Drawing.Font("微软雅黑", 12F);
+            this.btn临时出库单打印机.Location = new System.Drawing.Point(61, 99);
+            this.btn临时出库单打印机.MinimumSize = new System.Drawing.Size(1, 1);
+            this.btn临时出库单打印机.Name = "btn临时出库单打印机";
+            this.btn临时出库单打印机.RectColor = System.Drawing.Color.FromArgb(((int)(((byte)(140)))), ((int)(((byte)(140)))), ((int)(((byte)(140)))));
+            this.btn临时出库单打印机.RectHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(158)))), ((int)(((byte)(160)))), ((int)(((byte)(165)))));
+            this.btn临时出库单打印机.RectPressColor = System.Drawing.Color.FromArgb(((int)(((byte)(121)))), ((int)(((byte)(123)))), ((int)(((byte)(129)))));
+            this.btn临时出库单打印机.RectSelectedColor = System.Drawing.Color.FromArgb(((int)(((byte)(121)))), ((int)(((byte)(123)))), ((int)(((byte)(129)))));
+            this.btn临时出库单打印机.Size = new System.Drawing.Size(225, 40);
+            this.btn临时出库单打印机.Style = Sunny.UI.UIStyle.Gray;
+            this.btn临时出库单打印机.Symbol = 61641;
+            this.btn临时出库单打印机.SymbolSize = 20;
+            this.btn临时出库单打印机.TabIndex = 29;
+            this.btn临时出库单打印机.Text = "设置打印机";
+            this.btn临时出库单打印机.Click += new System.EventHandler(this.btn临时出库单打印机_Click);
             // 
             // lb2
             // 
@@ -123,32 +123,32 @@ namespace WMS.Out
             this.btnDesign.Text = "设计";
             this.btnDesign.Click += new System.EventHandler(this.btnDesign_Click);
             // 
-            // btnView出库配送单
+            // btnView临时出库单
             // 
-            this.btnView出库配送单.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnView出库配送单.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(217)))), ((int)(((byte)(230)))), ((int)(((byte)(243)))));
-            this.btnView出库配送单.FillHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(226)))), ((int)(((byte)(137)))));
-            this.btnView出库配送单.FillPressColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(228)))), ((int)(((byte)(137)))));
-            this.btnView出库配送单.FillSelectedColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(228)))), ((int)(((byte)(137)))));
-            this.btnView出库配送单.Font = new System.Drawing.Font("微软雅黑", 12F);
-            this.btnView出库配送单.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(57)))), ((int)(((byte)(91)))));
-            this.btnView出库配送单.ForeHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(57)))), ((int)(((byte)(91)))));
-            this.btnView出库配送单.ForePressColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(57)))), ((int)(((byte)(91)))));
-            this.btnView出库配送单.ForeSelectedColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(57)))), ((int)(((byte)(91)))));
-            this.btnView出库配送单.Location = new System.Drawing.Point(61, 145);
-            this.btnView出库配送单.MinimumSize = new System.Drawing.Size(1, 1);
-            this.btnView出库配送单.Name = "btnView出库配送单";
-            this.btnView出库配送单.RectColor = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(192)))), ((int)(((byte)(211)))));
-            this.btnView出库配送单.RectHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(201)))), ((int)(((byte)(88)))));
-            this.btnView出库配送单.RectPressColor = System.Drawing.Color.FromArgb(((int)(((byte)(194)))), ((int)(((byte)(118)))), ((int)(((byte)(43)))));
-            this.btnView出库配送单.RectSelectedColor = System.Drawing.Color.FromArgb(((int)(((byte)(194)))), ((int)(((byte)(118)))), ((int)(((byte)(43)))));
-            this.btnView出库配送单.Size = new System.Drawing.Size(225, 40);
-            this.btnView出库配送单.Style = Sunny.UI.UIStyle.DarkBlue;
-            this.btnView出库配送单.Symbol = 61442;
-            this.btnView出库配送单.SymbolSize = 20;
-            this.btnView出库配送单.TabIndex = 34;
-            this.btnView出库配送单.Text = "预览";
-            this.btnView出库配送单.Click += new System.EventHandler(this.btnView_Click);
+            this.btnView临时出库单.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnView临时出库单.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(217)))), ((int)(((byte)(230)))), ((int)(((byte)(243)))));
+            this.btnView临时出库单.FillHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(226)))), ((int)(((byte)(137)))));
+            this.btnView临时出库单.FillPressColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(228)))), ((int)(((byte)(137)))));
+            this.btnView临时出库单.FillSelectedColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(228)))), ((int)(((byte)(137)))));
+            this.btnView临时出库单.Font = new System.Drawing.Font("微软雅黑", 12F);
+            this.btnView临时出库单.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(57)))), ((int)(((byte)(91)))));
+            this.btnView临时出库单.ForeHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(57)))), ((int)(((byte)(91)))));
+            this.btnView临时出库单.ForePressColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(57)))), ((int)(((byte)(91)))));
+            this.btnView临时出库单.ForeSelectedColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(57)))), ((int)(((byte)(91)))));
+            this.btnView临时出库单.Location = new System.Drawing.Point(61, 145);
+            this.btnView临时出库单.MinimumSize = new System.Drawing.Size(1, 1);
+            this.btnView临时出库单.Name = "btnView临时出库单";
+            this.btnView临时出库单.RectColor = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(192)))), ((int)(((byte)(211)))));
+            this.btnView临时出库单.RectHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(201)))), ((int)(((byte)(88)))));
+            this.btnView临时出库单.RectPressColor = System.Drawing.Color.FromArgb(((int)(((byte)(194)))), ((int)(((byte)(118)))), ((int)(((byte)(43)))));
+            this.btnView临时出库单.RectSelectedColor = System.Drawing.Color.FromArgb(((int)(((byte)(194)))), ((int)(((byte)(118)))), ((int)(((byte)(43)))));
+            this.btnView临时出库单.Size = new System.Drawing.Size(225, 40);
+            this.btnView临时出库单.Style = Sunny.UI.UIStyle.DarkBlue;
+            this.btnView临时出库单.Symbol = 61442;
+            this.btnView临时出库单.SymbolSize = 20;
+            this.btnView临时出库单.TabIndex = 34;
+            this.btnView临时出库单.Text = "预览";
+            this.btnView临时出库单.Click += new System.EventHandler(this.btnView_Click);
             // 
             // lbmsg
             // 
@@ -169,10 +169,10 @@ namespace WMS.Out
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(349, 315);
             this.Controls.Add(this.lbmsg);
-            this.Controls.Add(this.btnView出库配送单);
+            this.Controls.Add(this.btnView临时出库单);
             this.Controls.Add(this.btnDesign);
             this.Controls.Add(this.lb2);
-            this.Controls.Add(this.btn出库配送单打印机);
+            this.Controls.Add(this.btn临时出库单打印机);
             this.Controls.Add(this.btnPrint);
             this.KeyPreview = true;
             this.Name = "TempPrintForm";
@@ -180,10 +180,10 @@ namespace WMS.Out
             this.Title = "打印";
             this.Load += new System.EventHandler(this.TempPrintForm_Load);
             this.Controls.SetChildIndex(this.btnPrint, 0);
-            this.Controls.SetChildIndex(this.btn出库配送单打印机, 0);
+            this.Controls.SetChildIndex(this.btn临时出库单打印机, 0);
             this.Controls.SetChildIndex(this.lb2, 0);
             this.Controls.SetChildIndex(this.btnDesign, 0);
-            this.Controls.SetChildIndex(this.btnView出库配送单, 0);
+            this.Controls.SetChildIndex(this.btnView临时出库单, 0);
             this.Controls.SetChildIndex(this.lbmsg, 0);
             ((System.ComponentModel.ISupportInitialize)(this.picMin)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picClose)).EndInit();
@@ -197,10 +197,10 @@ namespace WMS.Out
         #endregion
 
         private Sunny.UI.UISymbolButton btnPrint;
-        private Sunny.UI.UISymbolButton btn出库配送单打印机;
+        private Sunny.UI.UISymbolButton btn临时出库单打印机;
         private Sunny.UI.UILabel lb2;
         private Sunny.UI.UISymbolButton btnDesign;
-        private Sunny.UI.UISymbolButton btnView出库配送单;
+        private Sunny.UI.UISymbolButton btnView临时出库单;
         private Sunny.UI.UILabel lbmsg;
     }
 }

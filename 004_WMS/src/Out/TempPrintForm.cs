@@ -98,7 +98,7 @@ namespace WMS.Out
             }
         }
 
-        private void btn出库配送单打印机_Click(object sender, EventArgs e)
+        private void btn临时出库单打印机_Click(object sender, EventArgs e)
         {
             PrintSettingForm printForm = new PrintSettingForm("临时出库单打印机");
             if (printForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)

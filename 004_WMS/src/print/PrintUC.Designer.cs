@@ -24,7 +24,7 @@ namespace WMS.print
             this.zgImageButtonSuper1 = new ZalleRen.ZGImageButtonSuper();
             this.label4 = new System.Windows.Forms.Label();
             this.zgPanel2 = new ZalleRen.ZGPanel();
-            this.btnExcel = new ZalleRen.ZGImageButtonSuper();
+            this.btnPrintSetting = new ZalleRen.ZGImageButtonSuper();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.txtCode = new ZalleRen.ZGTextBox();
@@ -36,7 +36,7 @@ namespace WMS.print
             this.zgPanel3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.zgImageButtonSuper1)).BeginInit();
             this.zgPanel2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.btnExcel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnPrintSetting)).BeginInit();
             this.SuspendLayout();
             // 
             // zgPanel1
@@ -123,7 +123,7 @@ namespace WMS.print
             // zgPanel2
             // 
             this.zgPanel2.BorderColor = System.Drawing.Color.FromArgb(50, 187, 255);
-            this.zgPanel2.Controls.Add(this.btnExcel);
+            this.zgPanel2.Controls.Add(this.btnPrintSetting);
             this.zgPanel2.Controls.Add(this.label1);
             this.zgPanel2.Dock = System.Windows.Forms.DockStyle.Left;
             this.zgPanel2.Location = new System.Drawing.Point(0, 0);
@@ -132,19 +132,19 @@ namespace WMS.print
             this.zgPanel2.TabIndex = 5;
             this.zgPanel2.Visible = false;
             // 
-            // btnExcel
+            // btnPrintSetting
             // 
-            this.btnExcel.ButtonType = ZalleRen.ButtonType.Setting;
-            this.btnExcel.ConfirmText = null;
-            this.btnExcel.Image = ((System.Drawing.Image)(resources.GetObject("btnExcel.Image")));
-            this.btnExcel.Location = new System.Drawing.Point(13, 3);
-            this.btnExcel.MaximumSize = new System.Drawing.Size(55, 55);
-            this.btnExcel.MinimumSize = new System.Drawing.Size(55, 55);
-            this.btnExcel.Name = "btnExcel";
-            this.btnExcel.Size = new System.Drawing.Size(55, 55);
-            this.btnExcel.TabIndex = 4;
-            this.btnExcel.TabStop = false;
-            this.btnExcel.Click += new System.EventHandler(this.btnExcel_Click);
+            this.btnPrintSetting.ButtonType = ZalleRen.ButtonType.Setting;
+            this.btnPrintSetting.ConfirmText = null;
+            this.btnPrintSetting.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintSetting.Image")));
+            this.btnPrintSetting.Location = new System.Drawing.Point(13, 3);
+            this.btnPrintSetting.MaximumSize = new System.Drawing.Size(55, 55);
+            this.btnPrintSetting.MinimumSize = new System.Drawing.Size(55, 55);
+            this.btnPrintSetting.Name = "btnPrintSetting";
+            this.btnPrintSetting.Size = new System.Drawing.Size(55, 55);
+            this.btnPrintSetting.TabIndex = 4;
+            this.btnPrintSetting.TabStop = false;
+            this.btnPrintSetting.Click += new System.EventHandler(this.btnPrintSetting_Click);
             // 
             // label1
             // 
@@ -223,7 +223,7 @@ namespace WMS.print
             ((System.ComponentModel.ISupportInitialize)(this.zgImageButtonSuper1)).EndInit();
             this.zgPanel2.ResumeLayout(false);
             this.zgPanel2.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.btnExcel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnPrintSetting)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -233,7 +233,7 @@ namespace WMS.print
         private ZalleRen.ZGImageButtonSuper btnClose;
         private System.Windows.Forms.Label label3;
         private ZalleRen.ZGPanel zgPanel2;
-        private ZalleRen.ZGImageButtonSuper btnExcel;
+        private ZalleRen.ZGImageButtonSuper btnPrintSetting;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private ZalleRen.ZGTextBox txtCode;

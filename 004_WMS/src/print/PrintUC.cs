@@ -259,7 +259,7 @@ namespace WMS.print
             timer.Enabled = true;
         }
 
-        private void btnExcel_Click(object sender, EventArgs e)
+        private void btnPrintSetting_Click(object sender, EventArgs e)
         {
             // This key must match the one that GetRepPrinter and the design button read, or the
             // chosen printer is never picked up.
