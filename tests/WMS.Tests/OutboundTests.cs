@@ -71,8 +71,8 @@ namespace WMS.Tests
                     Ui.Click(sendOut, "btnQuery_Click");
                     DataGridViewRow bill = Row(sendOut, "outNo", outNo);
                     Assert.Equal("上城轮胎养护店", bill.Cells["receiveGarageName"].Value);
-                    Assert.Equal("4", bill.Cells["carNumber"].Value.ToString());
-                    Assert.Equal("待打印", bill.Cells["contactPhone"].Value);
+                    Assert.Equal("4", bill.Cells["outQuantity"].Value.ToString());
+                    Assert.Equal("待打印", bill.Cells["status1"].Value);
                     Assert.Equal("出库单量:1", Ui.Get<Label>(sendOut, "lb1").Text);
                     Assert.Equal("出库数量:4", Ui.Get<Label>(sendOut, "lb2").Text);
                 }
@@ -101,7 +101,7 @@ namespace WMS.Tests
                 Assert.Equal(DialogResult.None, unticked);
                 Assert.False(File.Exists(pick) || File.Exists(delivery));
                 Ui.Click(page, "btnQuery_Click");
-                Assert.Equal("待打印", Row(page, "outNo", "CK000002").Cells["contactPhone"].Value);
+                Assert.Equal("待打印", Row(page, "outNo", "CK000002").Cells["status1"].Value);
                 Tick(page, "outNo", "CK000002");
 
                 Drive(() => Ui.Click(page, "btnPrint_Click"), f =>
@@ -118,7 +118,7 @@ namespace WMS.Tests
 
                 Ui.Click(page, "btnQuery_Click");
                 DataGridViewRow bill = Row(page, "outNo", "CK000002");
-                Assert.Equal("待拣货", bill.Cells["contactPhone"].Value);
+                Assert.Equal("待拣货", bill.Cells["status1"].Value);
                 Assert.Equal("管理员", bill.Cells["Column12"].Value);
                 Assert.NotEqual("", bill.Cells["Column5"].Value.ToString());
             }
@@ -146,7 +146,7 @@ namespace WMS.Tests
                 string outNo = texts[1].Substring(texts[1].IndexOf("CK"), 8);
                 DataGridViewRow bill = Row(page, "outNo", outNo);
                 Assert.Equal("西湖汽车服务中心", bill.Cells["receiveGarageName"].Value);
-                Assert.Equal("2", bill.Cells["carNumber"].Value.ToString());
+                Assert.Equal("2", bill.Cells["outQuantity"].Value.ToString());
             }
         }
 

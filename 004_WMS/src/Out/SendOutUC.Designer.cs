@@ -77,11 +77,11 @@ namespace WMS.Out
             this.Column1 = new ZGDataGridViewCheckBoxColumn();
             this.outNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.planSendTime1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.carNumber = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.outQuantity = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column10 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column11 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.contactPhone = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.status1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.receiveGarageName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.receiveMobile = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.receiveAddress1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -768,11 +768,11 @@ namespace WMS.Out
             this.Column1,
             this.outNo,
             this.planSendTime1,
-            this.carNumber,
+            this.outQuantity,
             this.Column9,
             this.Column10,
             this.Column11,
-            this.contactPhone,
+            this.status1,
             this.receiveGarageName,
             this.receiveMobile,
             this.receiveAddress1,
@@ -828,12 +828,12 @@ namespace WMS.Out
             this.planSendTime1.Name = "planSendTime1";
             this.planSendTime1.Width = 145;
             // 
-            // carNumber
+            // outQuantity
             // 
-            this.carNumber.DataPropertyName = "outQuantity";
-            this.carNumber.HeaderText = "出库数量";
-            this.carNumber.Name = "carNumber";
-            this.carNumber.Width = 80;
+            this.outQuantity.DataPropertyName = "outQuantity";
+            this.outQuantity.HeaderText = "出库数量";
+            this.outQuantity.Name = "outQuantity";
+            this.outQuantity.Width = 80;
             // 
             // Column9
             // 
@@ -853,12 +853,12 @@ namespace WMS.Out
             this.Column11.HeaderText = "作废数量";
             this.Column11.Name = "Column11";
             // 
-            // contactPhone
+            // status1
             // 
-            this.contactPhone.DataPropertyName = "status1";
-            this.contactPhone.HeaderText = "状态";
-            this.contactPhone.Name = "contactPhone";
-            this.contactPhone.Width = 80;
+            this.status1.DataPropertyName = "status1";
+            this.status1.HeaderText = "状态";
+            this.status1.Name = "status1";
+            this.status1.Width = 80;
             // 
             // receiveGarageName
             // 
@@ -1056,11 +1056,11 @@ namespace WMS.Out
         private ZGDataGridViewCheckBoxColumn Column1;
         private System.Windows.Forms.DataGridViewTextBoxColumn outNo;
         private System.Windows.Forms.DataGridViewTextBoxColumn planSendTime1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn carNumber;
+        private System.Windows.Forms.DataGridViewTextBoxColumn outQuantity;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column9;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column10;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column11;
-        private System.Windows.Forms.DataGridViewTextBoxColumn contactPhone;
+        private System.Windows.Forms.DataGridViewTextBoxColumn status1;
         private System.Windows.Forms.DataGridViewTextBoxColumn receiveGarageName;
         private System.Windows.Forms.DataGridViewTextBoxColumn receiveMobile;
         private System.Windows.Forms.DataGridViewTextBoxColumn receiveAddress1;

@@ -45,7 +45,7 @@ namespace WMS.Out
             this.tyreType1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.modelType = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.fetchNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.productionTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.picMin)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picClose)).BeginInit();
             this.pnlMin.SuspendLayout();
@@ -275,7 +275,7 @@ namespace WMS.Out
             this.tyreType1,
             this.Column1,
             this.modelType,
-            this.fetchNo});
+            this.productionTime});
             cellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             cellStyle.BackColor = System.Drawing.SystemColors.Window;
             cellStyle.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -369,12 +369,12 @@ namespace WMS.Out
             this.modelType.Name = "modelType";
             this.modelType.ReadOnly = true;
             // 
-            // fetchNo
+            // productionTime
             // 
-            this.fetchNo.DataPropertyName = "productionTime";
-            this.fetchNo.HeaderText = "生产日期";
-            this.fetchNo.Name = "fetchNo";
-            this.fetchNo.ReadOnly = true;
+            this.productionTime.DataPropertyName = "productionTime";
+            this.productionTime.HeaderText = "生产日期";
+            this.productionTime.Name = "productionTime";
+            this.productionTime.ReadOnly = true;
             // 
             // TempOutDetailForm
             // 
@@ -443,6 +443,6 @@ namespace WMS.Out
         private System.Windows.Forms.DataGridViewTextBoxColumn tyreType1;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
         private System.Windows.Forms.DataGridViewTextBoxColumn modelType;
-        private System.Windows.Forms.DataGridViewTextBoxColumn fetchNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn productionTime;
     }
 }
