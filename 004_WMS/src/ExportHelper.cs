@@ -36,7 +36,7 @@ namespace WMS
                 {
                     // Each request gets a fresh GUID with its dashes removed, so no two pages
                     // share a request token.
-                    par.Add("requestTokenId", Guid.NewGuid().ToString().Replace("-", "".ToLower()));
+                    par.Add("requestTokenId", Guid.NewGuid().ToString().Replace("-", ""));
                     par.Add("currentPage", this.pageindex);
                 }
                 catch
@@ -73,7 +73,6 @@ namespace WMS
                     // Only a page that was added moves the index on. For example, 2500 records are
                     // read as pages 1 to 3, and the empty page 4 stops the loop.
                     this.pageindex++;
-                    continue;
                 }
                 catch
                 {
@@ -94,7 +93,7 @@ namespace WMS
             {
                 try
                 {
-                    par.Add("requestTokenId", Guid.NewGuid().ToString().Replace("-", "".ToLower()));
+                    par.Add("requestTokenId", Guid.NewGuid().ToString().Replace("-", ""));
                     par.Add("currentPage", this.pageindex);
                 }
                 catch
@@ -124,7 +123,6 @@ namespace WMS
                         this.dtMain.Merge(table);
                     }
                     this.pageindex++;
-                    continue;
                 }
                 catch
                 {
@@ -150,10 +148,10 @@ namespace WMS
                 {
                     // ExportToExcel returns an error text, so an empty result means the export
                     // succeeded.
-                    string str = ExcelHelper.ExportToExcel(dt, dialog.FileName);
-                    if (!Public.IsNullOrEmpty(str))
+                    string error = ExcelHelper.ExportToExcel(dt, dialog.FileName);
+                    if (!Public.IsNullOrEmpty(error))
                     {
-                        ClientHelper.ShowError(str);
+                        ClientHelper.ShowError(error);
                     }
                     else
                     {
@@ -176,10 +174,10 @@ namespace WMS
                 };
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    string str = ExcelHelper.ExportToExcel(dt, dialog.FileName);
-                    if (!Public.IsNullOrEmpty(str))
+                    string error = ExcelHelper.ExportToExcel(dt, dialog.FileName);
+                    if (!Public.IsNullOrEmpty(error))
                     {
-                        ClientHelper.ShowError(str);
+                        ClientHelper.ShowError(error);
                     }
                     else
                     {

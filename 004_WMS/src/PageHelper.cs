@@ -141,12 +141,12 @@ namespace WMS
         {
             try
             {
-                string[] strArray = fieldNames.Split(new char[] { ',' });
-                for (int i = 0; i < strArray.Length; i++)
+                string[] names = fieldNames.Split(',');
+                for (int i = 0; i < names.Length; i++)
                 {
-                    if (dt.Columns.Contains(strArray[i]))
+                    if (dt.Columns.Contains(names[i]))
                     {
-                        dt.Columns[strArray[i]].SetOrdinal(Math.Min(i, dt.Columns.Count - 1));
+                        dt.Columns[names[i]].SetOrdinal(Math.Min(i, dt.Columns.Count - 1));
                     }
                 }
             }
@@ -187,9 +187,9 @@ namespace WMS
             DataTable table = new DataTable();
             table.Columns.Add("id", typeof(int));
             table.Columns.Add("name", typeof(string));
-            foreach (string str in keyvalues)
+            foreach (string keyvalue in keyvalues)
             {
-                table.Rows.Add(new object[] { ObjectDo.ObjectToInt(str.Split(new char[] { ',' })[0]), str.Split(new char[] { ',' })[1] });
+                table.Rows.Add(ObjectDo.ObjectToInt(keyvalue.Split(',')[0]), keyvalue.Split(',')[1]);
             }
             return table;
         }
