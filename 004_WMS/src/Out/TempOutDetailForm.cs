@@ -174,9 +174,9 @@ namespace WMS.Out
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            TempPrintForm fromHelper = new TempPrintForm() { CustomValue1 = this.CustomValue1 };
-            fromHelper.ShowDialog();
-            fromHelper.Dispose();
+            TempPrintForm printForm = new TempPrintForm() { CustomValue1 = this.CustomValue1 };
+            printForm.ShowDialog();
+            printForm.Dispose();
         }
     }
 }
