@@ -101,7 +101,7 @@ namespace WMS.Tests
             new IniHelper(Ini).Writue("打印设置", "默认打印机", "标签机3");
             File.Delete(Printed("标签机3"));
             var batches = Show(new GaragePrintUC());
-            long last = Convert.ToInt64(((DataTable)Ui.Get<DataGridView>(batches, "dgvResult").DataSource).Rows[0]["endNo"]);
+            long last = Rows(batches).Max(r => Convert.ToInt64(r["endNo"]));
 
             var form = new GaragePrintForm();
             Ui.Get<TextBox>(form, "txtname").Text = "西湖";
@@ -130,7 +130,7 @@ namespace WMS.Tests
             Assert.Equal(new[] { "A", "B", "C", "D", "A", "B", "C", "D" }.Select((c, i) => "标签编号：" + (last + 1 + i / 4) + c), numbers);
             Assert.Contains("门店：西湖车友汇", Read("标签机3"));
             Ui.Click(batches, "btnQuery_Click");
-            DataRow batch = ((DataTable)Ui.Get<DataGridView>(batches, "dgvResult").DataSource).Rows[0];
+            DataRow batch = Rows(batches).Single(r => Convert.ToInt64(r["startNo"]) == last + 1);
             Assert.Equal(new object[] { "西湖车友汇", last + 1, last + 2 }, new[] { batch["garageName"], batch["startNo"], batch["endNo"] });
         }
 
@@ -149,6 +149,11 @@ namespace WMS.Tests
             Ui.Get<TextBox>(form, "txtprintNum").Text = "";
             Assert.Contains("请输入打印套数", string.Join(" ", Ui.CloseDialogs(() => Ui.Click(form, "btnConfirm_Click"))));
             Assert.False(File.Exists(Printed("标签机4")));
+        }
+
+        private static IEnumerable<DataRow> Rows(GaragePrintUC batches)
+        {
+            return ((DataTable)Ui.Get<DataGridView>(batches, "dgvResult").DataSource).Rows.Cast<DataRow>();
         }
 
         private T Show<T>(T page) where T : Control
