@@ -27,11 +27,6 @@ namespace WMS.Tests
             return page;
         }
 
-        private static DataRow[] Rows(Control page)
-        {
-            return ((DataTable)Ui.Get<ZGGridView>(page, "dgvResult").DataSource).Rows.Cast<DataRow>().ToArray();
-        }
-
         private static string Counts(InventoryQueryUC page)
         {
             return string.Join(" ", new[] { "lb1", "lb2", "lb3" }.Select(n => Ui.Get<Label>(page, n).Text));
@@ -84,8 +79,8 @@ namespace WMS.Tests
                 guest.SelectValue = "MD1001";
                 Ui.Get<ComboBox>(page, "cmbSeason").SelectedValue = 2;
                 Ui.Click(page, "btnQuery_Click");
-                Assert.Equal(new[] { "100501", "100502" }, Rows(page).Select(r => r["idCode"].ToString()).OrderBy(c => c));
-                Assert.All(Rows(page), r => Assert.Equal("雪地胎", r["season1"]));
+                Assert.Equal(new[] { "100501", "100502" }, Ui.Rows(page).Select(r => r["idCode"].ToString()).OrderBy(c => c));
+                Assert.All(Ui.Rows(page), r => Assert.Equal("雪地胎", r["season1"]));
                 Assert.Equal("库存总数:2 已上架:0 未上架:2", Counts(page));
 
                 // 全部 everywhere sends no filter: the whole stock comes back, and the export has every row.
@@ -120,12 +115,12 @@ namespace WMS.Tests
                 var due = Ui.Get<ComboBox>(page, "cmbIsDue");
                 due.SelectedValue = 1;
                 Ui.Click(page, "btnQuery_Click");
-                Assert.Equal(8, Rows(page).Length);
-                Assert.All(Rows(page), r => Assert.True(r["isDue1"].ToString() == "是" && Convert.ToInt32(r["goodsAge"]) > 180));
+                Assert.Equal(8, Ui.Rows(page).Length);
+                Assert.All(Ui.Rows(page), r => Assert.True(r["isDue1"].ToString() == "是" && Convert.ToInt32(r["goodsAge"]) > 180));
                 due.SelectedValue = 0;
                 Ui.Click(page, "btnQuery_Click");
-                Assert.Equal(12, Rows(page).Length);
-                Assert.All(Rows(page), r => Assert.True(r["isDue1"].ToString() == "否" && Convert.ToInt32(r["goodsAge"]) <= 180));
+                Assert.Equal(12, Ui.Rows(page).Length);
+                Assert.All(Ui.Rows(page), r => Assert.True(r["isDue1"].ToString() == "否" && Convert.ToInt32(r["goodsAge"]) <= 180));
             }
         }
 
@@ -138,14 +133,14 @@ namespace WMS.Tests
                 Ui.Get<DateTimePicker>(page, "dateStart").Checked = true;
                 Ui.Get<DateTimePicker>(page, "dateEnd").Checked = true;
                 Ui.Click(page, "btnQuery_Click");
-                Assert.Empty(Rows(page));
+                Assert.Empty(Ui.Rows(page));
                 Ui.Get<TextBox>(page, "txtGoodsCode").Text = "NO.100101";
                 Ui.Click(page, "btnQuery_Click");
-                Assert.Equal(new[] { "100101" }, Rows(page).Select(r => r["idCode"].ToString()));
+                Assert.Equal(new[] { "100101" }, Ui.Rows(page).Select(r => r["idCode"].ToString()));
                 Ui.Get<TextBox>(page, "txtGoodsCode").Text = "";
                 Ui.Get<TextBox>(page, "txtBinCode").Text = "A-01-01";
                 Ui.Click(page, "btnQuery_Click");
-                Assert.Equal(new[] { "100101" }, Rows(page).Select(r => r["idCode"].ToString()));
+                Assert.Equal(new[] { "100101" }, Ui.Rows(page).Select(r => r["idCode"].ToString()));
             }
         }
 
@@ -158,12 +153,12 @@ namespace WMS.Tests
                 var pager = Ui.Get<ZGPager>(page, "zgPager1");
                 pager.txtPageSize.SelectedValue = 15;
                 Ui.Click(page, "btnQuery_Click");
-                string[] first = Rows(page).Select(r => r["idCode"].ToString()).ToArray();
+                string[] first = Ui.Rows(page).Select(r => r["idCode"].ToString()).ToArray();
                 Assert.Equal(15, first.Length);
                 Ui.Click(pager, "btnPageDown_Click");
                 Assert.Equal(2, pager.PageIndex);
-                Assert.Equal(5, Rows(page).Length);
-                Assert.Empty(Rows(page).Select(r => r["idCode"].ToString()).Intersect(first));
+                Assert.Equal(5, Ui.Rows(page).Length);
+                Assert.Empty(Ui.Rows(page).Select(r => r["idCode"].ToString()).Intersect(first));
                 Assert.Equal("库存总数:20 已上架:16 未上架:4", Counts(page));
             }
         }
@@ -193,14 +188,14 @@ namespace WMS.Tests
                     }
                 });
                 Assert.Equal("雪地胎", offered);
-                Assert.Equal(4, Rows(page).Length);
-                Assert.All(Rows(page), r => Assert.Equal("四季胎", r["season1"]));
+                Assert.Equal(4, Ui.Rows(page).Length);
+                Assert.All(Ui.Rows(page), r => Assert.Equal("四季胎", r["season1"]));
 
                 Tick(page, "100202");
                 DataRow[] log = null;
                 Answer(() => Ui.Click(page, "btnChangeRecord_Click"), f =>
                 {
-                    log = Rows(f);
+                    log = Ui.Rows(f);
                     f.Close();
                 });
                 Assert.Equal(new[] { "雪地胎>四季胎 管理员", "四季胎>雪地胎 管理员" }, log.Select(r => r["beforeSeason1"] + ">" + r["afterSeason1"] + " " + r["operatePerson"]));
@@ -237,27 +232,27 @@ namespace WMS.Tests
                 var examine = Open<ExamineQueryUC>(host);
                 Ui.Get<TextBox>(examine, "txtSecond").Text = "浙A12345";
                 Ui.Click(examine, "btnQuery_Click");
-                Assert.Equal(4, Rows(examine).Length);
-                Assert.All(Rows(examine), r => Assert.Equal("西湖汽车服务中心", r["garageName"]));
+                Assert.Equal(4, Ui.Rows(examine).Length);
+                Assert.All(Ui.Rows(examine), r => Assert.Equal("西湖汽车服务中心", r["garageName"]));
                 var up = new UpQueryUC();
                 host.Controls.Add(up);
                 Ui.Click(up, "btnQuery_Click");
                 Assert.Equal(28, Ui.Get<ZGPager>(up, "zgPager1").RecordCount);
                 Ui.Get<DateTimePicker>(up, "dateStart").Checked = true;
                 Ui.Click(up, "btnQuery_Click");
-                Assert.Empty(Rows(up));
+                Assert.Empty(Ui.Rows(up));
                 Ui.Get<TextBox>(up, "txtIdCode").Text = "100101";
                 Ui.Click(up, "btnQuery_Click");
-                Assert.Equal("A-01-01", Rows(up).Single()["bin"]);
+                Assert.Equal("A-01-01", Ui.Rows(up).Single()["bin"]);
                 var down = new DownQueryUC();
                 host.Controls.Add(down);
                 Ui.Click(down, "btnQuery_Click");
-                Assert.Equal(4, Rows(down).Length);
+                Assert.Equal(4, Ui.Rows(down).Length);
                 var move = new MoveQueryUC();
                 host.Controls.Add(move);
                 Ui.Get<TextBox>(move, "txtSecond").Text = "C-01-01";
                 Ui.Click(move, "btnQuery_Click");
-                Assert.Equal("100601 B-01-05", string.Join(" ", Rows(move).Select(r => r["idCode"] + " " + r["fromBin"])));
+                Assert.Equal("100601 B-01-05", string.Join(" ", Ui.Rows(move).Select(r => r["idCode"] + " " + r["fromBin"])));
             }
         }
     }

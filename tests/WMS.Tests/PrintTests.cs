@@ -54,7 +54,7 @@ namespace WMS.Tests
             Assert.NotNull(Ui.Get<ZalleRen.ZGButtonSuper>(records, "btnQuery").Image);
             Ui.Get<TextBox>(records, "txtBoxNo").Text = "100101";
             Ui.Click(records, "btnQuery_Click");
-            DataRow row = ((DataTable)Ui.Get<DataGridView>(records, "dgvResult").DataSource).Rows.Cast<DataRow>().Single();
+            DataRow row = Ui.Rows(records).Single();
             Assert.Equal("张打印", row["printPersonName"]);
             Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), row["printTime1"].ToString());
         }
@@ -101,7 +101,7 @@ namespace WMS.Tests
             new IniHelper(Ini).Writue("打印设置", "默认打印机", "标签机3");
             File.Delete(Printed("标签机3"));
             var batches = Show(new GaragePrintUC());
-            long last = Rows(batches).Max(r => Convert.ToInt64(r["endNo"]));
+            long last = Ui.Rows(batches).Max(r => Convert.ToInt64(r["endNo"]));
 
             var form = new GaragePrintForm();
             Ui.Get<TextBox>(form, "txtname").Text = "西湖";
@@ -130,7 +130,7 @@ namespace WMS.Tests
             Assert.Equal(new[] { "A", "B", "C", "D", "A", "B", "C", "D" }.Select((c, i) => "标签编号：" + (last + 1 + i / 4) + c), numbers);
             Assert.Contains("门店：西湖车友汇", Read("标签机3"));
             Ui.Click(batches, "btnQuery_Click");
-            DataRow batch = Rows(batches).Single(r => Convert.ToInt64(r["startNo"]) == last + 1);
+            DataRow batch = Ui.Rows(batches).Single(r => Convert.ToInt64(r["startNo"]) == last + 1);
             Assert.Equal(new object[] { "西湖车友汇", last + 1, last + 2 }, new[] { batch["garageName"], batch["startNo"], batch["endNo"] });
         }
 
@@ -149,11 +149,6 @@ namespace WMS.Tests
             Ui.Get<TextBox>(form, "txtprintNum").Text = "";
             Assert.Contains("请输入打印套数", string.Join(" ", Ui.CloseDialogs(() => Ui.Click(form, "btnConfirm_Click"))));
             Assert.False(File.Exists(Printed("标签机4")));
-        }
-
-        private static IEnumerable<DataRow> Rows(GaragePrintUC batches)
-        {
-            return ((DataTable)Ui.Get<DataGridView>(batches, "dgvResult").DataSource).Rows.Cast<DataRow>();
         }
 
         private T Show<T>(T page) where T : Control

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -24,6 +25,12 @@ namespace WMS.Tests
                 }
             }
             throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        /// <summary>The rows of the data table bound to a page's dgvResult grid.</summary>
+        public static DataRow[] Rows(Control page)
+        {
+            return ((DataTable)Get<DataGridView>(page, "dgvResult").DataSource).Rows.Cast<DataRow>().ToArray();
         }
 
         public static object Call(object target, string method, params object[] args)
